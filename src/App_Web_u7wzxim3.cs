@@ -1,0 +1,556 @@
+namespace ASP {
+    using System;
+    using System.Web;
+    using System.Web.SessionState;
+    using System.Web.Security;
+    using System.Web.Profile;
+    using System.Web.Caching;
+    using System.Web.UI;
+    using System.Web.UI.WebControls;
+    using System.Web.UI.WebControls.WebParts;
+    using System.Web.UI.HtmlControls;
+    using Telerik.Web.UI;
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public class passwords_shared_folder_aspx : global::passwords_shared_folder {
+        
+        /// <summary>
+        /// This is read in FrameworkInitialize and shared by all instances of the page type.
+        /// </summary>
+        private static object __stringResource;
+        
+        /// <summary>
+        /// This is read in FrameworkInitialize and passed to AddWrappedFileDependencies for each
+        /// instance.
+        /// </summary>
+        private static object __fileDependencies;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAddAuditLink() {
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            #line 79 "passwords/shared_folder.aspx"
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            
+            #line default
+            #line hidden
+            // The page field is assigned before the properties are set, so the field and the
+            // returned object always refer to the same anchor.
+            this.AddAuditLink = @__ctrl;
+            #line 79 "passwords/shared_folder.aspx"
+            @__ctrl.ID = "AddAuditLink";
+            
+            #line default
+            #line hidden
+            #line 79 "passwords/shared_folder.aspx"
+            // The href of "#" keeps a plain click from navigating away. The server-side click
+            // wiring below turns the click into a postback instead.
+            @__ctrl.HRef = "#";
+            
+            #line default
+            #line hidden
+            
+            #line 79 "passwords/shared_folder.aspx"
+            // A click posts the form back and runs AddAuditEvent on the server. Without this
+            // handler the link only jumps to "#" and no audit event is recorded.
+            @__ctrl.ServerClick += new System.EventHandler(this.AddAuditEvent);
+            
+            #line default
+            #line hidden
+            
+            #line 79 "passwords/shared_folder.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, (object)(null), 100144, 79, false);
+            
+            #line default
+            #line hidden
+            
+            #line 79 "passwords/shared_folder.aspx"
+            return @__ctrl;
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control379() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 80 "passwords/shared_folder.aspx"
+            // This literal holds only a line break and indentation. It affects the layout of the
+            // rendered markup, not behaviour.
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    ");
+            
+            #line default
+            #line hidden
+            
+            #line 80 "passwords/shared_folder.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, (object)(null), 100223, 6, true);
+            
+            #line default
+            #line hidden
+            
+            #line 80 "passwords/shared_folder.aspx"
+            return @__ctrl;
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            
+            #line 4 "passwords/shared_folder.aspx"
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            
+            #line default
+            #line hidden
+            // The form field is set before children are added, so page code can reach the form
+            // while its contents are still being built.
+            this.form1 = @__ctrl;
+            #line 4 "passwords/shared_folder.aspx"
+            @__ctrl.ID = "form1";
+            
+            #line default
+            #line hidden
+            // Controls are added to the form in the order of the AddParsedSubObject calls, not the
+            // order of these declarations. That call order is also the order in which the markup
+            // renders.
+            global::System.Web.UI.LiteralControl __parsedCtrl1 = this.__BuildControl__control10();
+            global::System.Web.UI.HtmlControls.HtmlInputHidden __parsedCtrl2;
+            global::System.Web.UI.LiteralControl __parsedCtrl3;
+            global::System.Web.UI.HtmlControls.HtmlAnchor __parsedCtrl4;
+            global::System.Web.UI.LiteralControl __parsedCtrl5;
+            global::System.Web.UI.HtmlControls.HtmlAnchor __parsedCtrl6;
+            global::System.Web.UI.LiteralControl __parsedCtrl7;
+            global::System.Web.UI.WebControls.TextBox __parsedCtrl8;
+            global::System.Web.UI.LiteralControl __parsedCtrl9;
+            global::System.Web.UI.WebControls.TextBox __parsedCtrl10;
+            global::System.Web.UI.LiteralControl __parsedCtrl11;
+            Telerik.Web.UI.RadScriptManager __parsedCtrl12;
+            global::System.Web.UI.WebControls.TextBox __parsedCtrl13;
+            global::System.Web.UI.LiteralControl __parsedCtrl14;
+            global::System.Web.UI.WebControls.TextBox __parsedCtrl15;
+            global::System.Web.UI.LiteralControl __parsedCtrl16;
+            global::System.Web.UI.WebControls.LinkButton __parsedCtrl17;
+            global::System.Web.UI.LiteralControl __parsedCtrl18;
+            global::System.Web.UI.WebControls.LinkButton __parsedCtrl19;
+            global::System.Web.UI.LiteralControl __parsedCtrl20;
+            global::System.Web.UI.HtmlControls.HtmlInputHidden __parsedCtrl21;
+            global::System.Web.UI.LiteralControl __parsedCtrl22;
+            global::System.Web.UI.HtmlControls.HtmlAnchor __parsedCtrl23;
+            global::System.Web.UI.LiteralControl __parsedCtrl24;
+            global::System.Web.UI.LiteralControl __parsedCtrl25;
+            global::System.Web.UI.LiteralControl __parsedCtrl26;
+            Telerik.Web.UI.RadFilter __parsedCtrl27;
+            global::System.Web.UI.LiteralControl __parsedCtrl28;
+            Telerik.Web.UI.RadAjaxManager __parsedCtrl29;
+            global::System.Web.UI.LiteralControl __parsedCtrl30;
+            global::System.Web.UI.HtmlControls.HtmlGenericControl __parsedCtrl31;
+            global::System.Web.UI.LiteralControl __parsedCtrl32;
+            // Child controls are attached through the parser interface, the same path the page
+            // uses for parsed markup. This keeps ordering and parent links consistent.
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            
+            #line 4 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl1);
+            
+            #line default
+            #line hidden
+            // The Telerik script manager is added to the form before RadFilter and RadAjaxManager.
+            // Telerik AJAX controls need a script manager earlier in the page, so keep it ahead of
+            // them when reordering.
+            __parsedCtrl12 = this.__BuildControlRadScriptManager1();
+            #line 5 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl12);
+            
+            #line default
+            #line hidden
+            __parsedCtrl25 = this.__BuildControl__control11();
+            #line 6 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl25);
+            
+            #line default
+            #line hidden
+            __parsedCtrl27 = this.__BuildControlRadFilter1();
+            #line 7 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl27);
+            
+            #line default
+            #line hidden
+            __parsedCtrl28 = this.__BuildControl__control12();
+            #line 8 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl28);
+            
+            #line default
+            #line hidden
+            // The AJAX manager comes after the filter and before the page container. It must stay
+            // inside the form with the script manager already present.
+            __parsedCtrl29 = this.__BuildControlRadAjaxManager1();
+            #line 9 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl29);
+            
+            #line default
+            #line hidden
+            __parsedCtrl30 = this.__BuildControl__control63();
+            #line 10 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl30);
+            
+            #line default
+            #line hidden
+            __parsedCtrl31 = this.__BuildControlouterPageContainer();
+            #line 11 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl31);
+            
+            #line default
+            #line hidden
+            __parsedCtrl32 = this.__BuildControl__control368();
+            #line 12 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl32);
+            // The hidden document field is added after the page container and before the document
+            // buttons. Script that reads it along with the buttons finds them in this rendered
+            // order.
+            __parsedCtrl2 = this.__BuildControlhiddenDocumentProperties();
+            #line 13 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl2);
+            
+            #line default
+            #line hidden
+            __parsedCtrl3 = this.__BuildControl__control369();
+            #line 14 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl3);
+            
+            #line default
+            #line hidden
+            __parsedCtrl4 = this.__BuildControlOpenDocumentButton();
+            #line 15 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl4);
+            
+            #line default
+            #line hidden
+            __parsedCtrl5 = this.__BuildControl__control370();
+            #line 15 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl5);
+            
+            #line default
+            #line hidden
+            __parsedCtrl6 = this.__BuildControlDownloadDocumentButton();
+            #line 16 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl6);
+            
+            #line default
+            #line hidden
+            __parsedCtrl7 = this.__BuildControl__control371();
+            #line 16 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl7);
+            
+            #line default
+            #line hidden
+            __parsedCtrl8 = this.__BuildControlTheValue();
+            #line 17 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl8);
+            
+            #line default
+            #line hidden
+            __parsedCtrl9 = this.__BuildControl__control372();
+            #line 18 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl9);
+            
+            #line default
+            #line hidden
+            __parsedCtrl10 = this.__BuildControlObjectID();
+            #line 19 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl10);
+            
+            #line default
+            #line hidden
+            __parsedCtrl11 = this.__BuildControl__control373();
+            #line 20 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl11);
+            
+            #line default
+            #line hidden
+            __parsedCtrl13 = this.__BuildControlObjectValue();
+            #line 21 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl13);
+            
+            #line default
+            #line hidden
+            __parsedCtrl14 = this.__BuildControl__control374();
+            #line 22 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl14);
+            
+            #line default
+            #line hidden
+            __parsedCtrl15 = this.__BuildControlPasswordID();
+            #line 23 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl15);
+            
+            #line default
+            #line hidden
+            __parsedCtrl16 = this.__BuildControl__control375();
+            #line 24 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl16);
+            
+            #line default
+            #line hidden
+            __parsedCtrl17 = this.__BuildControlGetValueButton();
+            #line 25 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl17);
+            
+            #line default
+            #line hidden
+            __parsedCtrl18 = this.__BuildControl__control376();
+            #line 26 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl18);
+            
+            #line default
+            #line hidden
+            __parsedCtrl19 = this.__BuildControlOneTimeAccessButton();
+            #line 29 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl19);
+            
+            #line default
+            #line hidden
+            __parsedCtrl20 = this.__BuildControl__control377();
+            #line 33 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl20);
+            
+            #line default
+            #line hidden
+            // The hidden password field is added after the one-time access button. Its position in
+            // the form decides where its input element appears in the rendered HTML.
+            __parsedCtrl21 = this.__BuildControlhiddenPasswordField();
+            #line 34 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl21);
+            
+            #line default
+            #line hidden
+            __parsedCtrl22 = this.__BuildControl__control378();
+            #line 37 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl22);
+            
+            #line default
+            #line hidden
+            // The audit link is the last interactive control in the form. Only the trailing
+            // literal follows it before the form closes.
+            __parsedCtrl23 = this.__BuildControlAddAuditLink();
+            #line 79 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl23);
+            
+            #line default
+            #line hidden
+            __parsedCtrl24 = this.__BuildControl__control379();
+            #line 81 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl24);
+            
+            #line default
+            #line hidden
+            
+            #line 1 "passwords/shared_folder.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, (object)(null), 24629, 75607, false);
+            
+            #line default
+            #line hidden
+            
+            #line 81 "passwords/shared_folder.aspx"
+            return @__ctrl;
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control380() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 86 "passwords/shared_folder.aspx"
+            // This literal closes the body and html elements. It is added after the form so the
+            // closing tags render last.
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            
+            #line default
+            #line hidden
+            
+            #line 86 "passwords/shared_folder.aspx"
+            this.__PageInspector_SetTraceData(@__ctrl, (object)(null), 100236, 20, true);
+            
+            #line default
+            #line hidden
+            
+            #line 86 "passwords/shared_folder.aspx"
+            return @__ctrl;
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(global::ASP.passwords_shared_folder_aspx @__ctrl) {
+            
+            #line 1 "passwords/shared_folder.aspx"
+            // View state is encrypted on every request, whether or not any control asks for
+            // encryption. This is set before any child control is created, so every control added
+            // below is covered.
+            this.ViewStateEncryptionMode = System.Web.UI.ViewStateEncryptionMode.Always;
+            
+            #line default
+            #line hidden
+            // The culture is applied before the tree is built, so any culture-dependent values
+            // created while building controls use the request's culture.
+            this.InitializeCulture();
+            global::System.Web.UI.LiteralControl __parsedCtrl1 = this.__BuildControl__control2();
+            global::System.Web.UI.HtmlControls.HtmlHead __parsedCtrl2;
+            global::System.Web.UI.LiteralControl __parsedCtrl3;
+            global::System.Web.UI.HtmlControls.HtmlForm __parsedCtrl4;
+            global::System.Web.UI.LiteralControl __parsedCtrl5;
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            
+            #line 1 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl1);
+            
+            #line default
+            #line hidden
+            __parsedCtrl2 = this.__BuildControlHead1();
+            #line 1 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl2);
+            
+            #line default
+            #line hidden
+            __parsedCtrl3 = this.__BuildControl__control9();
+            #line 2 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl3);
+            // The form and all its children are built here. Head, form and the closing literal
+            // must keep this order for the document to be well formed.
+            __parsedCtrl4 = this.__BuildControlform1();
+            #line 4 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl4);
+            
+            #line default
+            #line hidden
+            __parsedCtrl5 = this.__BuildControl__control380();
+            #line 84 "passwords/shared_folder.aspx"
+            @__parser.AddParsedSubObject(__parsedCtrl5);
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            // Base initialisation runs first. The string resource pointer is then set before the
+            // tree is built, because literal controls may draw their text from that resource.
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::ASP.passwords_shared_folder_aspx.@__stringResource), 0);
+            // The whole control tree is created here, before file dependencies are registered and
+            // before the request-validation mode is set.
+            this.__BuildControlTree(this);
+            // File dependencies are registered after the tree exists. They are read from the
+            // static field for the compiled page type.
+            this.AddWrappedFileDependencies(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::ASP.passwords_shared_folder_aspx.@__fileDependencies));
+            
+            #line 1 "passwords/shared_folder.aspx"
+            // Request validation is disabled for this page after the tree is built. Children that
+            // inherit the mode take it from the page.
+            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            
+            #line 1 "passwords/shared_folder.aspx"
+            // This fixed value identifies the page type to the framework. Keep it unchanged unless
+            // the page's control layout changes.
+            return -814420396;
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(global::System.Web.HttpContext context) {
+            
+            #line 1 "passwords/shared_folder.aspx"
+            // Processing is left entirely to the base page. Nothing is added before or after it.
+            base.ProcessRequest(context);
+            
+            #line default
+            #line hidden
+        }
+        
+        #line 52 "passwords/shared_folder.aspx"
+        
+        #line default
+        #line hidden
+        
+        /// <summary>
+        /// This handles the open-document button and delegates to OpenDocument, passing nothing
+        /// from sender or event args.
+        /// </summary>
+        private void openDocumentButtonClick(global::System.Object sender, global::System.EventArgs e) {
+            
+            #line 52 "passwords/shared_folder.aspx"
+            this.OpenDocument();
+            
+            #line default
+            #line hidden
+        }
+        
+        #line 55 "passwords/shared_folder.aspx"
+        
+        #line default
+        #line hidden
+        
+        /// <summary>
+        /// This handles the download button and delegates to DownloadDocument, again ignoring
+        /// sender and event args.
+        /// </summary>
+        private void downloadDocumentButtonClick(global::System.Object sender, global::System.EventArgs e) {
+            
+            #line 55 "passwords/shared_folder.aspx"
+            this.DownloadDocument();
+            
+            #line default
+            #line hidden
+        }
+    }
+}
+
+namespace __ASP {
+    /// <summary>
+    ///FastObjectFactory_app_web_folder_aspx_408d15b8 class returns instances of the passwords_shared_folder_aspx class during precompilation startup for faster instantiation.
+    ///</summary>
+    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    internal class FastObjectFactory_app_web_folder_aspx_408d15b8 {
+        
+        /// <summary>
+        /// The private constructor means this factory is never instantiated. Only its static Create
+        /// method is used.
+        /// </summary>
+        private FastObjectFactory_app_web_folder_aspx_408d15b8() {
+        }
+        
+        /// <summary>
+        ///Create method for passwords_shared_folder_aspx
+        ///</summary>
+        public static object Create_ASP_passwords_shared_folder_aspx() {
+            
+            #line 1 "passwords/shared_folder.aspx"
+            // A new page object is created on every call, so no page state is shared between
+            // requests.
+            object @__obj = new global::ASP.passwords_shared_folder_aspx();
+            
+            #line default
+            #line hidden
+            
+            #line 1 "passwords/shared_folder.aspx"
+            return @__obj;
+            
+            #line default
+            #line hidden
+        }
+    }
+}
