@@ -11,8 +11,383 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class passwords_shared_folder_aspx : global::passwords_shared_folder {
+    public partial class passwords_shared_folder_aspx : global::passwords_shared_folder {
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control282() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                            ");
+            @__ctrl.TemplateControl = this;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control283() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<table style=\"width: 100%;\">\r\n<tr><td style=\"width: 150px;\">");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel12() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.Label12 = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "Label12";
+            @__ctrl1.Text = "Site Location:";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control284() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlSitesImage() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            global::System.Web.UI.WebControls.Image @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Image();
+            this.SitesImage = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "SitesImage";
+            @__ctrl1.ImageUrl = "~/images/black-sites-16.png";
+            @__ctrl1.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control285() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlSiteLocation() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.SiteLocation = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "SiteLocation";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control286() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel2() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.Label2 = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "Label2";
+            @__ctrl1.Text = "Folder ID:";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control287() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlFolderID() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.FolderID = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "FolderID";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control288() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel1() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.Label1 = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "Label1";
+            @__ctrl1.Text = "Folder:";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control289() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlFolder() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.Folder = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "Folder";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control290() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel3() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.Label3 = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "Label3";
+            @__ctrl1.Text = "Description:";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control291() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlDescription() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.Description = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "Description";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control292() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel4() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.Label4 = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "Label4";
+            @__ctrl1.Text = "Permalink:";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control293() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlPermalink() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.Permalink = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "Permalink";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control294() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControld_clip_button() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("span");
+            this.d_clip_button = @__ctrl1;
+            @__ctrl1.ID = "d_clip_button";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("title", "Copy to clipboard");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "cursor: pointer; display: inline-block; width: 16px; height: 16px; background: url(../images/black-copy-16.png) no-repeat;");
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control295() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlLabel5() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.Label5 = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "Label5";
+            @__ctrl1.Text = "Permission Model:";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control296() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td><td>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ImageButton __BuildControlPermissionModelImage() {
+            global::System.Web.UI.WebControls.ImageButton @__ctrl;
+            global::System.Web.UI.WebControls.ImageButton @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.ImageButton();
+            this.PermissionModelImage = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "PermissionModelImage";
+            @__ctrl1.ImageUrl = "~/images/black-info-16.png";
+            @__ctrl1.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl1.ToolTip = "Standard or Advanced permission model";
+            @__ctrl1.CausesValidation = false;
+            @__ctrl1.OnClientClick = "return false;";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control297() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControlPermissionModel() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.Label();
+            this.PermissionModel = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "PermissionModel";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control298() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("</td></tr>\r\n</table>\r\n<div style=\"margin-top: 8px;\">\r\n");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control299() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("View Permissions");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlViewPermissionsButton() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            global::System.Web.UI.WebControls.LinkButton @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
+            this.ViewPermissionsButton = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "ViewPermissionsButton";
+            @__ctrl1.CssClass = "stLink";
+            @__ctrl1.CausesValidation = false;
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control299();
+            System.Web.UI.IParserAccessor @__parser3 = ((System.Web.UI.IParserAccessor)(@__ctrl1));
+            @__parser3.AddParsedSubObject(@__ctrl2);
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control300() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;|&nbsp;");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlButtonSpacer() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.ButtonSpacer = @__ctrl1;
+            @__ctrl1.ID = "ButtonSpacer";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "display: inline;");
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control300();
+            System.Web.UI.IParserAccessor @__parser3 = ((System.Web.UI.IParserAccessor)(@__ctrl1));
+            @__parser3.AddParsedSubObject(@__ctrl2);
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control301() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                    ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control302() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("Edit Properties");
+            return @__ctrl;
+        }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlEditPropertiesButton() {
@@ -1131,6 +1506,169 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control331(global::System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control310(global::System.Web.UI.ControlCollection @__ctrl) {
+            global::Telerik.Web.UI.RadDock @__ctrl1;
+            @__ctrl1 = this.__BuildControlLinksDock();
+            @__ctrl.Add(@__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadDock __BuildControlLinksDock() {
+            global::Telerik.Web.UI.RadDock @__ctrl;
+            global::Telerik.Web.UI.RadDock @__ctrl1;
+            @__ctrl1 = new global::Telerik.Web.UI.RadDock();
+            this.LinksDock = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            System.Web.UI.ITemplate @__template_contentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control311));
+            @__ctrl1.ContentTemplate = @__template_contentTemplate;
+            @__ctrl1.ID = "LinksDock";
+            @__ctrl1.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
+            @__ctrl1.DockMode = Telerik.Web.UI.DockMode.Docked;
+            @__ctrl1.DockHandle = Telerik.Web.UI.DockHandle.None;
+            @__ctrl1.DefaultCommands = Telerik.Web.UI.Dock.DefaultCommands.None;
+            @__ctrl1.AllowedZones = new string[] {
+                    "Zone1",
+                    "Zone2",
+                    "Zone3",
+                    "Zone4"};
+            @__ctrl1.CssClass = "rdDisabled";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "border: 0px;");
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control311(System.Web.UI.Control @__ctrl) {
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control312();
+            System.Web.UI.IParserAccessor @__parser1 = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser1.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2;
+            @__ctrl2 = this.__BuildControlLinks_Div();
+            @__parser1.AddParsedSubObject(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlLinks_Div() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
+            @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.Links_Div = @__ctrl1;
+            @__ctrl1.TemplateControl = this;
+            @__ctrl1.ID = "Links_Div";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "word-break: break-all;");
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control313();
+            System.Web.UI.IParserAccessor @__parser6 = ((System.Web.UI.IParserAccessor)(@__ctrl1));
+            @__parser6.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.WebControls.Image @__ctrl3;
+            @__ctrl3 = this.__BuildControlImage1();
+            @__parser6.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control314();
+            @__parser6.AddParsedSubObject(@__ctrl4);
+            global::Telerik.Web.UI.RadAjaxPanel @__ctrl5;
+            @__ctrl5 = this.__BuildControlLinksPanel();
+            @__parser6.AddParsedSubObject(@__ctrl5);
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAjaxPanel __BuildControlLinksPanel() {
+            global::Telerik.Web.UI.RadAjaxPanel @__ctrl;
+            global::Telerik.Web.UI.RadAjaxPanel @__ctrl1;
+            @__ctrl1 = new global::Telerik.Web.UI.RadAjaxPanel();
+            this.LinksPanel = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "LinksPanel";
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control315();
+            System.Web.UI.IParserAccessor @__parser4 = ((System.Web.UI.IParserAccessor)(@__ctrl1));
+            @__parser4.AddParsedSubObject(@__ctrl2);
+            global::Telerik.Web.UI.RadGrid @__ctrl3;
+            @__ctrl3 = this.__BuildControlRadGrid2();
+            @__parser4.AddParsedSubObject(@__ctrl3);
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadGrid __BuildControlRadGrid2() {
+            global::Telerik.Web.UI.RadGrid @__ctrl;
+            global::Telerik.Web.UI.RadGrid @__ctrl1;
+            @__ctrl1 = new global::Telerik.Web.UI.RadGrid();
+            this.RadGrid2 = @__ctrl1;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "RadGrid2";
+            @__ctrl1.AllowSorting = true;
+            @__ctrl1.Skin = "Metro";
+            @__ctrl1.AutoGenerateColumns = false;
+            @__ctrl1.EnableLinqExpressions = false;
+            this.__BuildControl__control316(@__ctrl1.MasterTableView);
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control316(global::Telerik.Web.UI.GridTableView @__ctrl) {
+            @__ctrl.DataKeyNames = new string[] {
+                    "LinkID"};
+            @__ctrl.ClientDataKeyNames = new string[] {
+                    "LinkID"};
+            this.__BuildControl__control317(@__ctrl.Columns);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control317(global::Telerik.Web.UI.GridColumnCollection @__ctrl) {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control318();
+            @__ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control328();
+            @__ctrl.Add(@__ctrl2);
+            global::Telerik.Web.UI.GridHyperLinkColumn @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control332();
+            @__ctrl.Add(@__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control328() {
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            global::Telerik.Web.UI.GridTemplateColumn @__ctrl1;
+            @__ctrl1 = new global::Telerik.Web.UI.GridTemplateColumn();
+            System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control329), null);
+            @__ctrl1.ItemTemplate = @__template_ItemTemplate;
+            @__ctrl1.DataField = "LinkID";
+            @__ctrl1.UniqueName = "LinkID";
+            @__ctrl1.SortExpression = "LinkID";
+            @__ctrl1.HeaderText = "LinkID";
+            @__ctrl1.DataType = typeof(int);
+            @__ctrl1.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl1.ItemStyle.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl1.Visible = false;
+            this.__BuildControl__control331(@__ctrl1.ItemStyle);
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.GridHyperLinkColumn __BuildControl__control332() {
+            global::Telerik.Web.UI.GridHyperLinkColumn @__ctrl;
+            global::Telerik.Web.UI.GridHyperLinkColumn @__ctrl1;
+            @__ctrl1 = new global::Telerik.Web.UI.GridHyperLinkColumn();
+            @__ctrl1.DataTextField = "LinkName";
+            @__ctrl1.DataNavigateUrlFields = new string[] {
+                    "URL"};
+            @__ctrl1.Target = "_blank";
+            @__ctrl1.UniqueName = "LinkName";
+            @__ctrl1.SortExpression = "LinkName";
+            @__ctrl1.HeaderText = "Link";
+            @__ctrl = @__ctrl1;
+            return @__ctrl;
         }
     }
 }

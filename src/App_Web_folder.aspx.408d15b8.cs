@@ -9,10 +9,53 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Telerik.Web.UI;
-    using Telerik.Web.UI.Calendar;
     
     
     public partial class passwords_shared_folder_aspx : global::passwords_shared_folder {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control220() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                                    ");
+            @__ctrl.TemplateControl = this;
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadMenuItem __BuildControl__control225() {
+            Telerik.Web.UI.RadMenuItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadMenuItem();
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.FocusedCssClass = "BaseColor";
+            @__ctrl.Text = "Delete";
+            @__ctrl.ImageUrl = "~/images/black-delete-16.png";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "cursor: pointer;");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadMenuItem __BuildControl__control226() {
+            Telerik.Web.UI.RadMenuItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadMenuItem();
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.FocusedCssClass = "BaseColor";
+            @__ctrl.Text = "Download";
+            @__ctrl.ImageUrl = "~/images/black-download-16.png";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "cursor: pointer;");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadMenuItem __BuildControl__control227() {
+            Telerik.Web.UI.RadMenuItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadMenuItem();
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.FocusedCssClass = "BaseColor";
+            @__ctrl.Text = "Edit Properties";
+            @__ctrl.ImageUrl = "~/images/black-edit-16.png";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "cursor: pointer;");
+            return @__ctrl;
+        }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadMenuItem __BuildControl__control228() {

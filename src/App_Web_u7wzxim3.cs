@@ -13,7 +13,7 @@ namespace ASP {
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class passwords_shared_folder_aspx : global::passwords_shared_folder {
+    public partial class passwords_shared_folder_aspx : global::passwords_shared_folder {
         
         /// <summary>
         /// This is read in FrameworkInitialize and shared by all instances of the page type.
@@ -25,6 +25,343 @@ namespace ASP {
         /// instance.
         /// </summary>
         private static object __fileDependencies;
+        
+        private static bool @__initialized;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public passwords_shared_folder_aspx() {
+            string[] dependencies;
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/shared_folder.aspx";
+            if ((global::ASP.passwords_shared_folder_aspx.@__initialized == false)) {
+                dependencies = new string[1];
+                dependencies[0] = "~/passwords/shared_folder.aspx";
+                global::ASP.passwords_shared_folder_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.passwords_shared_folder_aspx.@__initialized = true;
+            }
+        }
+        
+        /// <summary>
+        /// Visual Studio's Page Inspector reads the positions that the builders pass here; it is not
+        /// part of this host, so the data is not kept. One method serves both call forms.
+        /// </summary>
+        private void __PageInspector_SetTraceData(params object[] traceData) {
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control2() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
+            @__ctrl.Text = "Folder";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlHead __BuildControlHead1() {
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
+            this.Head1 = @__ctrl;
+            @__ctrl.ID = "Head1";
+            global::System.Web.UI.HtmlControls.HtmlTitle __parsedCtrl1 = this.__BuildControl__control3();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__parsedCtrl1);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control9() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control10() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control11() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control12() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control63() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadScriptManager __BuildControlRadScriptManager1() {
+            global::Telerik.Web.UI.RadScriptManager @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadScriptManager();
+            this.RadScriptManager1 = @__ctrl;
+            @__ctrl.ID = "RadScriptManager1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadFilter __BuildControlRadFilter1() {
+            global::Telerik.Web.UI.RadFilter @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadFilter();
+            this.RadFilter1 = @__ctrl;
+            @__ctrl.ID = "RadFilter1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAjaxManager __BuildControlRadAjaxManager1() {
+            global::Telerik.Web.UI.RadAjaxManager @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadAjaxManager();
+            this.RadAjaxManager1 = @__ctrl;
+            @__ctrl.ID = "RadAjaxManager1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlouterPageContainer() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.outerPageContainer = @__ctrl;
+            @__ctrl.ID = "outerPageContainer";
+            global::Telerik.Web.UI.RadDockZone __parsedCtrl1 = this.__BuildControlZone1();
+            global::Telerik.Web.UI.RadDockZone __parsedCtrl2 = this.__BuildControlZone2();
+            global::System.Web.UI.LiteralControl __parsedCtrl3 = this.__BuildControl__control309();
+            global::Telerik.Web.UI.RadDockZone __parsedCtrl4 = this.__BuildControlZone3();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__parsedCtrl1);
+            @__parser.AddParsedSubObject(__parsedCtrl2);
+            @__parser.AddParsedSubObject(__parsedCtrl3);
+            @__parser.AddParsedSubObject(__parsedCtrl4);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadDockZone __BuildControlZone1() {
+            global::Telerik.Web.UI.RadDockZone @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadDockZone();
+            this.Zone1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Zone1";
+            @__ctrl.Orientation = System.Web.UI.WebControls.Orientation.Vertical;
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
+            this.__BuildControl__control210(@__ctrl.Controls);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadDockZone __BuildControlZone3() {
+            global::Telerik.Web.UI.RadDockZone @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadDockZone();
+            this.Zone3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Zone3";
+            @__ctrl.Orientation = System.Web.UI.WebControls.Orientation.Vertical;
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.None;
+            this.__BuildControl__control310(@__ctrl.Controls);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control368() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control369() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control370() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control371() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control372() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control373() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control374() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control375() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control376() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control377() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control378() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n        ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhiddenDocumentProperties() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.hiddenDocumentProperties = @__ctrl;
+            @__ctrl.ID = "hiddenDocumentProperties";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhiddenPasswordField() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.hiddenPasswordField = @__ctrl;
+            @__ctrl.ID = "hiddenPasswordField";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlAnchor __BuildControlOpenDocumentButton() {
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.OpenDocumentButton = @__ctrl;
+            @__ctrl.ID = "OpenDocumentButton";
+            @__ctrl.HRef = "#";
+            @__ctrl.ServerClick += new System.EventHandler(this.openDocumentButtonClick);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlAnchor __BuildControlDownloadDocumentButton() {
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.DownloadDocumentButton = @__ctrl;
+            @__ctrl.ID = "DownloadDocumentButton";
+            @__ctrl.HRef = "#";
+            @__ctrl.ServerClick += new System.EventHandler(this.downloadDocumentButtonClick);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlTheValue() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.TheValue = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "TheValue";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlObjectID() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.ObjectID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ObjectID";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlObjectValue() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.ObjectValue = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ObjectValue";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlPasswordID() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PasswordID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordID";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlGetValueButton() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.GetValueButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GetValueButton";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlOneTimeAccessButton() {
+            global::System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.OneTimeAccessButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OneTimeAccessButton";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
+            return @__ctrl;
+        }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAddAuditLink() {

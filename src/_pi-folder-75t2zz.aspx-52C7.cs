@@ -14,6 +14,53 @@ namespace ASP {
     public partial class passwords_shared_folder_aspx : global::passwords_shared_folder {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control212() {
+            System.Web.UI.LiteralControl __ctrl;
+            System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n                                            ");
+            __ctrl = __parser;
+            __parser.TemplateControl = this;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control213() {
+            System.Web.UI.LiteralControl __ctrl;
+            System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n\r\n                                                <div class=\"homePageTitle\" style=\"height: 32px;\">\r\n                                                    <div class=\"HomePageHeader\" style=\"height: 27px !important; padding-top: 5px;\">\r\n                                                        ");
+            __ctrl = __parser;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlImage2() {
+            System.Web.UI.WebControls.Image __ctrl;
+            System.Web.UI.WebControls.Image __parser = new System.Web.UI.WebControls.Image();
+            this.Image2 = __parser;
+            __ctrl = __parser;
+            __parser.ApplyStyleSheetSkin(this);
+            __parser.ID = "Image2";
+            __parser.ImageUrl = "~/images/black-documents-16.png";
+            __parser.ImageAlign = System.Web.UI.WebControls.ImageAlign.Baseline;
+            ((System.Web.UI.IAttributeAccessor)(__parser)).SetAttribute("Style", "padding-left: 3px;");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control214() {
+            System.Web.UI.LiteralControl __ctrl;
+            System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("&nbsp;Documents\r\n                                                    </div>\r\n                                                </div>\r\n\r\n                                                ");
+            __ctrl = __parser;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control215() {
+            System.Web.UI.LiteralControl __ctrl;
+            System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n                                                    ");
+            __ctrl = __parser;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.GridTemplateColumn __BuildControl__control249() {
             Telerik.Web.UI.GridTemplateColumn __ctrl;
             // The bindable template builder gets no extract method, so the cell template only

@@ -1,0 +1,116 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using Telerik.Web.UI;
+
+// Code-behind of passwords/shared_folder.aspx: the controls that the compiled page builds, and
+// the folder page's handlers.
+public class passwords_shared_folder : Page
+{
+    protected HtmlHead Head1;
+    protected HtmlForm form1;
+    protected RadScriptManager RadScriptManager1;
+    protected RadFilter RadFilter1;
+    protected RadAjaxManager RadAjaxManager1;
+    protected HtmlGenericControl outerPageContainer;
+    protected RadDockZone Zone1;
+    protected RadDockZone Zone2;
+    protected RadDockZone Zone3;
+    protected RadDock DocumentsDock;
+    protected RadDock FolderPropertiessDock;
+    protected RadDock LinksDock;
+    protected HtmlGenericControl Documents_Div;
+    protected HtmlGenericControl FolderProperties_Div;
+    protected HtmlGenericControl Links_Div;
+    protected HtmlGenericControl GridActions;
+    protected HtmlGenericControl ButtonSpacer;
+    protected HtmlGenericControl d_clip_button;
+    protected RadAjaxPanel DocumentsPanel;
+    protected RadAjaxPanel LinksPanel;
+    protected RadGrid RadGrid1;
+    protected RadGrid RadGrid2;
+    protected Image Image1;
+    protected Image Image2;
+    protected Image SitesImage;
+    protected ImageButton PermissionModelImage;
+    protected LinkButton AddButton;
+    protected LinkButton ToggleIDsButton;
+    protected LinkButton ViewPermissionsButton;
+    protected LinkButton EditPropertiesButton;
+    protected LinkButton CloneButton;
+    protected LinkButton ViewGuideButton;
+    protected LinkButton GetValueButton;
+    protected LinkButton OneTimeAccessButton;
+    protected RadComboBox GridActionsComboBox;
+    protected Label Label1;
+    protected Label Label2;
+    protected Label Label3;
+    protected Label Label4;
+    protected Label Label5;
+    protected Label Label12;
+    protected Label SiteLocation;
+    protected Label FolderID;
+    protected Label Folder;
+    protected Label Description;
+    protected Label Permalink;
+    protected Label PermissionModel;
+    protected HtmlInputHidden hiddenDocumentProperties;
+    protected HtmlInputHidden hiddenPasswordField;
+    protected HtmlAnchor OpenDocumentButton;
+    protected HtmlAnchor DownloadDocumentButton;
+    protected HtmlAnchor AddAuditLink;
+    protected TextBox TheValue;
+    protected TextBox ObjectID;
+    protected TextBox ObjectValue;
+    protected TextBox PasswordID;
+
+    // The folder that the page shows, from ?FolderID=.
+    protected int folderId;
+
+    // Mono's Control has no ValidateRequestMode; the compiled page sets it after building its tree.
+    public new ValidateRequestMode ValidateRequestMode { get; set; }
+
+    protected override void OnLoad(EventArgs e)
+    {
+        base.OnLoad(e);
+        DataSet data = FolderData.Load();
+        DataRow folder = int.TryParse(Request.QueryString["FolderID"], out folderId)
+            ? FolderData.Find(data, "Folders", "FolderID", folderId) : null;
+        if (folder == null)
+        {
+            Response.StatusCode = 404;
+            Response.ContentType = "text/plain";
+            Response.Write("The folder was not found.");
+            Response.End();
+        }
+        SiteLocation.Text = HttpUtility.HtmlEncode(folder["SiteLocation"]);
+        FolderID.Text = folderId.ToString();
+        Folder.Text = HttpUtility.HtmlEncode(folder["FolderName"]);
+        Description.Text = HttpUtility.HtmlEncode(folder["Description"]);
+        Permalink.Text = HttpUtility.HtmlEncode(Request.Url.GetLeftPart(UriPartial.Path) + "?FolderID=" + folderId);
+        PermissionModel.Text = HttpUtility.HtmlEncode(folder["PermissionModel"]);
+    }
+
+    protected void RadMenu1_ItemClick(object sender, RadMenuEventArgs e)
+    {
+    }
+
+    protected void RadMenu2_ItemClick(object sender, RadMenuEventArgs e)
+    {
+    }
+
+    protected void AddAuditEvent(object sender, EventArgs e)
+    {
+    }
+
+    protected void OpenDocument()
+    {
+    }
+
+    protected void DownloadDocument()
+    {
+    }
+}
