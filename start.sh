@@ -18,6 +18,9 @@ events {}
 http {
     access_log off;
     client_max_body_size 20m;
+    # Requests and responses stay in memory: the workers can't write to this folder.
+    client_body_buffer_size 20m;
+    fastcgi_max_temp_file_size 0;
     client_body_temp_path $run/body;
     fastcgi_temp_path $run/fastcgi;
     proxy_temp_path $run/proxy;

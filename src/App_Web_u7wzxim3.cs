@@ -55,6 +55,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control4() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    <meta charset=\"utf-8\" />\r\n    ");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
             global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
@@ -68,9 +75,11 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
             this.Head1 = @__ctrl;
             @__ctrl.ID = "Head1";
-            global::System.Web.UI.HtmlControls.HtmlTitle __parsedCtrl1 = this.__BuildControl__control3();
+            global::System.Web.UI.LiteralControl __parsedCtrl1 = this.__BuildControl__control4();
+            global::System.Web.UI.HtmlControls.HtmlTitle __parsedCtrl2 = this.__BuildControl__control3();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__parsedCtrl1);
+            @__parser.AddParsedSubObject(__parsedCtrl2);
             return @__ctrl;
         }
         

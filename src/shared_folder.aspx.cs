@@ -92,7 +92,20 @@ public class passwords_shared_folder : Page
         Description.Text = HttpUtility.HtmlEncode(folder["Description"]);
         Permalink.Text = HttpUtility.HtmlEncode(Request.Url.GetLeftPart(UriPartial.Path) + "?FolderID=" + folderId);
         PermissionModel.Text = HttpUtility.HtmlEncode(folder["PermissionModel"]);
+        BindGrids(data);
     }
+
+    // Binds both grids on every request, so that the row menus exist when their postbacks arrive.
+    private void BindGrids(DataSet data)
+    {
+        RadGrid1.DataSource = FolderRows(data, "Documents");
+        RadGrid1.DataBind();
+        RadGrid2.DataSource = FolderRows(data, "Links");
+        RadGrid2.DataBind();
+    }
+
+    private DataTable FolderRows(DataSet data, string table) =>
+        new DataView(data.Tables[table], "FolderID = " + folderId, "", DataViewRowState.CurrentRows).ToTable();
 
     protected void RadMenu1_ItemClick(object sender, RadMenuEventArgs e)
     {

@@ -225,14 +225,14 @@ namespace Telerik.Web.UI
 
         protected override object SaveViewState()
         {
-            ViewState["Visible"] = string.Concat(MasterTableView.Columns.Select(column => column.Visible ? "1" : "0"));
+            ViewState["ColumnsVisible"] = string.Concat(MasterTableView.Columns.Select(column => column.Visible ? "1" : "0"));
             return base.SaveViewState();
         }
 
         protected override void LoadViewState(object savedState)
         {
             base.LoadViewState(savedState);
-            string visible = (string)ViewState["Visible"] ?? "";
+            string visible = (string)ViewState["ColumnsVisible"] ?? "";
             for (int i = 0; i < visible.Length; i++)
                 MasterTableView.Columns[i].Visible = visible[i] == '1';
         }
