@@ -62,6 +62,37 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control5() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n" +
+                    "    <script type=\"text/javascript\">\r\n" +
+                    "        // Puts the DocumentID from a name link's hiddenValues into hiddenDocumentProperties and\r\n" +
+                    "        // fires the hidden button that posts it back.\r\n" +
+                    "        function fireDocumentButton(link, button) {\r\n" +
+                    "            document.getElementById('hiddenDocumentProperties').value = link.getAttribute('hiddenValues').split('\\u00bf')[0];\r\n" +
+                    "            document.getElementById(button).click();\r\n" +
+                    "        }\r\n" +
+                    "        function initiateOpenDocument(id) {\r\n" +
+                    "            fireDocumentButton(document.getElementById(id), 'OpenDocumentButton');\r\n" +
+                    "        }\r\n" +
+                    "        function onGridMenuClicked2(sender, args) {\r\n" +
+                    "            var text = args.get_item().get_text();\r\n" +
+                    "            if (text == 'Download') {\r\n" +
+                    "                fireDocumentButton(sender.get_element().closest('tr').querySelector('[hiddenValues]'), 'DownloadDocumentButton');\r\n" +
+                    "                args.set_cancel(true);\r\n" +
+                    "            }\r\n" +
+                    "            else if (text == 'Delete' && !confirm('Are you sure you want to delete this document?'))\r\n" +
+                    "                args.set_cancel(true);\r\n" +
+                    "        }\r\n" +
+                    "        function AddNewDocument() {\r\n" +
+                    "            window.location = 'edit_document.aspx?FolderID=' + document.getElementById('FolderID').innerHTML;\r\n" +
+                    "        }\r\n" +
+                    "    </script>\r\n" +
+                    "");
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
             global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
@@ -77,9 +108,11 @@ namespace ASP {
             @__ctrl.ID = "Head1";
             global::System.Web.UI.LiteralControl __parsedCtrl1 = this.__BuildControl__control4();
             global::System.Web.UI.HtmlControls.HtmlTitle __parsedCtrl2 = this.__BuildControl__control3();
+            global::System.Web.UI.LiteralControl __parsedCtrl3 = this.__BuildControl__control5();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__parsedCtrl1);
             @__parser.AddParsedSubObject(__parsedCtrl2);
+            @__parser.AddParsedSubObject(__parsedCtrl3);
             return @__ctrl;
         }
         

@@ -42,6 +42,10 @@ public static class FolderData
         }
     }
 
+    // The next free number of a table's key column.
+    public static int NextId(DataSet data, string table, string key) =>
+        data.Tables[table].Rows.Cast<DataRow>().Select(row => (int)row[key]).DefaultIfEmpty().Max() + 1;
+
     // The row of the table whose key column holds the value, or null.
     public static DataRow Find(DataSet data, string table, string key, int value) =>
         data.Tables[table].Rows.Cast<DataRow>().FirstOrDefault(row => (int)row[key] == value);

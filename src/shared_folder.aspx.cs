@@ -107,8 +107,17 @@ public class passwords_shared_folder : Page
     private DataTable FolderRows(DataSet data, string table) =>
         new DataView(data.Tables[table], "FolderID = " + folderId, "", DataViewRowState.CurrentRows).ToTable();
 
+    // The documents' row menu: the row's data keys name the document.
     protected void RadMenu1_ItemClick(object sender, RadMenuEventArgs e)
     {
+        int documentId = (int)((GridItem)((Control)sender).NamingContainer).GetDataKeyValue("DocumentID");
+        if (e.Item.Text == "Delete")
+        {
+            FolderData.Update(data => FolderData.Find(data, "Documents", "DocumentID", documentId)?.Delete());
+            BindGrids(FolderData.Load());
+        }
+        else if (e.Item.Text == "Edit Properties" || e.Item.Text == "Upload Updated Document")
+            Response.Redirect("edit_document.aspx?FolderID=" + folderId + "&DocumentID=" + documentId);
     }
 
     protected void RadMenu2_ItemClick(object sender, RadMenuEventArgs e)
@@ -119,11 +128,19 @@ public class passwords_shared_folder : Page
     {
     }
 
-    protected void OpenDocument()
-    {
-    }
+    protected void OpenDocument() => SendDocument("inline");
 
-    protected void DownloadDocument()
+    protected void DownloadDocument() => SendDocument("attachment");
+
+    // Sends the document that hiddenDocumentProperties names, with the content type of its extension.
+    private void SendDocument(string disposition)
     {
+        DataRow document = FolderData.Find(FolderData.Load(), "Documents", "DocumentID", int.Parse(hiddenDocumentProperties.Value));
+        string name = (string)document["DocumentName"];
+        Response.Clear();
+        Response.ContentType = MimeMapping.GetMimeMapping(name);
+        Response.AddHeader("Content-Disposition", disposition + "; filename=\"" + name + "\"");
+        Response.BinaryWrite(document["Content"] as byte[] ?? new byte[0]);
+        Response.End();
     }
 }

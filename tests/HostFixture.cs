@@ -111,7 +111,18 @@ public class Browser
     }
 
     // Posts the current page's form back, as __doPostBack(target, argument) does.
-    public async Task<string> PostBack(string target, string argument = "", params (string Name, string Value)[] fields)
+    public Task<string> PostBack(string target, string argument = "", params (string Name, string Value)[] fields) =>
+        Post(target, argument, fields, null);
+
+    // Submits the current page's form with a file in its file field.
+    public Task<string> Upload((string Field, string FileName, byte[] Bytes) file, params (string Name, string Value)[] fields) =>
+        Post("", "", fields, file);
+
+    // The unique ID of the row menu in the grid's row that holds the text.
+    public string RowMenu(string grid, string text) =>
+        Regex.Match(Html, $"data-menu=\"({grid}\\$Row\\d+\\$RadMenu\\d)\"(?:(?!</tr>).)*?{Regex.Escape(text)}", RegexOptions.Singleline).Groups[1].Value;
+
+    private async Task<string> Post(string target, string argument, (string Name, string Value)[] fields, (string Field, string FileName, byte[] Bytes)? file)
     {
         Dictionary<string, string> form = Regex.Matches(Html, "<input[^>]*type=\"hidden\"[^>]*>")
             .Select(input => (Name: Attribute(input.Value, "name"), Value: Attribute(input.Value, "value") ?? ""))
@@ -123,7 +134,16 @@ public class Browser
             form[field.Name] = field.Value;
         string action = WebUtility.HtmlDecode(Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);
         Url = new Uri(new Uri(Url), action).ToString();
-        return await Read(await client.PostAsync(Url, new FormUrlEncodedContent(form)));
+        HttpContent content = new FormUrlEncodedContent(form);
+        if (file is { } upload)
+        {
+            MultipartFormDataContent multipart = new MultipartFormDataContent();
+            foreach (var field in form)
+                multipart.Add(new StringContent(field.Value), field.Key);
+            multipart.Add(new ByteArrayContent(upload.Bytes), upload.Field, upload.FileName);
+            content = multipart;
+        }
+        return await Read(await client.PostAsync(Url, content));
     }
 
     private async Task<string> Read(HttpResponseMessage response)
