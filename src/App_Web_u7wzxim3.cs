@@ -84,6 +84,11 @@ namespace ASP {
                     "            else if (text == 'Delete' && !confirm('Are you sure you want to delete this document?'))\r\n" +
                     "                args.set_cancel(true);\r\n" +
                     "        }\r\n" +
+                    "        // The prompt item of the layout actions has no value: choosing it does nothing.\r\n" +
+                    "        function GridActionsIndexChanging(sender, args) {\r\n" +
+                    "            if (args.get_item().get_value() == '')\r\n" +
+                    "                args.set_cancel(true);\r\n" +
+                    "        }\r\n" +
                     "        function AddNewDocument() {\r\n" +
                     "            window.location = 'edit_document.aspx?FolderID=' + document.getElementById('FolderID').innerHTML;\r\n" +
                     "        }\r\n" +

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -73,6 +74,14 @@ public class passwords_shared_folder : Page
     // Mono's Control has no ValidateRequestMode; the compiled page sets it after building its tree.
     public new ValidateRequestMode ValidateRequestMode { get; set; }
 
+    // The handlers that the page's builders don't wire.
+    protected override void OnInit(EventArgs e)
+    {
+        base.OnInit(e);
+        ToggleIDsButton.Click += ToggleIDsButton_Click;
+        GridActionsComboBox.SelectedIndexChanged += GridActionsComboBox_SelectedIndexChanged;
+    }
+
     protected override void OnLoad(EventArgs e)
     {
         base.OnLoad(e);
@@ -92,6 +101,8 @@ public class passwords_shared_folder : Page
         Description.Text = HttpUtility.HtmlEncode(folder["Description"]);
         Permalink.Text = HttpUtility.HtmlEncode(Request.Url.GetLeftPart(UriPartial.Path) + "?FolderID=" + folderId);
         PermissionModel.Text = HttpUtility.HtmlEncode(folder["PermissionModel"]);
+        if (!IsPostBack)
+            ApplyGridLayout(data);
         BindGrids(data);
     }
 
@@ -106,6 +117,54 @@ public class passwords_shared_folder : Page
 
     private DataTable FolderRows(DataSet data, string table) =>
         new DataView(data.Tables[table], "FolderID = " + folderId, "", DataViewRowState.CurrentRows).ToTable();
+
+    private void ToggleIDsButton_Click(object sender, EventArgs e)
+    {
+        GridColumn column = RadGrid1.MasterTableView.GetColumn("DocumentID");
+        column.Visible = !column.Visible;
+    }
+
+    // A number sets the page size (0: all records on one page), "Save" stores the layout, and the
+    // prompt item does nothing; the box then returns to the prompt.
+    private void GridActionsComboBox_SelectedIndexChanged(object sender, RadComboBoxSelectedIndexChangedEventArgs e)
+    {
+        if (e.Value == "Save")
+            FolderData.Update(data =>
+            {
+                DataRow layout = FindGridLayout(data) ?? data.Tables["GridLayouts"].Rows.Add(FolderData.UserName, RadGrid1.ID);
+                layout["PageSize"] = RadGrid1.AllowPaging ? RadGrid1.PageSize : 0;
+                layout["ShowIDs"] = RadGrid1.MasterTableView.GetColumn("DocumentID").Visible;
+                layout["SortExpression"] = RadGrid1.MasterTableView.SortExpressions.GetSortString();
+            });
+        else if (e.Value != "")
+        {
+            SetPageSize(int.Parse(e.Value));
+            RadGrid1.CurrentPageIndex = 0;
+            RadGrid1.DataBind();
+        }
+        GridActionsComboBox.SelectedIndex = 0;
+    }
+
+    // The user's saved layout of the documents grid, applied on a first visit.
+    private void ApplyGridLayout(DataSet data)
+    {
+        DataRow layout = FindGridLayout(data);
+        if (layout == null)
+            return;
+        SetPageSize((int)layout["PageSize"]);
+        RadGrid1.MasterTableView.GetColumn("DocumentID").Visible = (bool)layout["ShowIDs"];
+        RadGrid1.MasterTableView.SortExpressions.AddSortExpression(layout["SortExpression"] as string ?? "");
+    }
+
+    private DataRow FindGridLayout(DataSet data) => data.Tables["GridLayouts"].Rows.Cast<DataRow>()
+        .FirstOrDefault(row => (string)row["UserName"] == FolderData.UserName && (string)row["GridName"] == RadGrid1.ID);
+
+    private void SetPageSize(int pageSize)
+    {
+        RadGrid1.AllowPaging = pageSize > 0;
+        if (pageSize > 0)
+            RadGrid1.PageSize = pageSize;
+    }
 
     // The documents' row menu: the row's data keys name the document.
     protected void RadMenu1_ItemClick(object sender, RadMenuEventArgs e)

@@ -1,15 +1,13 @@
 using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
+using static FolderPage.Tests.Browser;
 
 namespace FolderPage.Tests;
 
 [Collection("host")]
 public class DocumentActionTests(HostFixture host)
 {
-    private static string[] Names(string html) =>
-        Regex.Matches(html, "class=\"GridHyperlink\"[^>]*>([^<]*)</a>").Select(match => match.Groups[1].Value).ToArray();
-
     [Theory]
     [InlineData("OpenDocumentButton", "inline")]
     [InlineData("DownloadDocumentButton", "attachment")]

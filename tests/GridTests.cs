@@ -1,14 +1,12 @@
 using System.Text.RegularExpressions;
 using Xunit;
+using static FolderPage.Tests.Browser;
 
 namespace FolderPage.Tests;
 
 [Collection("host")]
 public class GridTests(HostFixture host)
 {
-    private static string[] Names(string html) =>
-        Regex.Matches(html, "class=\"GridHyperlink\"[^>]*>([^<]*)</a>").Select(match => match.Groups[1].Value).ToArray();
-
     [Fact]
     public async Task DocumentsGridPagesSortsAndShowsIcons()
     {

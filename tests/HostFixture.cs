@@ -118,6 +118,10 @@ public class Browser
     public Task<string> Upload((string Field, string FileName, byte[] Bytes) file, params (string Name, string Value)[] fields) =>
         Post("", "", fields, file);
 
+    // The document names that the documents grid shows.
+    public static string[] Names(string html) =>
+        Regex.Matches(html, "class=\"GridHyperlink\"[^>]*>([^<]*)</a>").Select(match => match.Groups[1].Value).ToArray();
+
     // The unique ID of the row menu in the grid's row that holds the text.
     public string RowMenu(string grid, string text) =>
         Regex.Match(Html, $"data-menu=\"({grid}\\$Row\\d+\\$RadMenu\\d)\"(?:(?!</tr>).)*?{Regex.Escape(text)}", RegexOptions.Singleline).Groups[1].Value;
