@@ -84,6 +84,10 @@ namespace ASP {
                     "            else if (text == 'Delete' && !confirm('Are you sure you want to delete this document?'))\r\n" +
                     "                args.set_cancel(true);\r\n" +
                     "        }\r\n" +
+                    "        function onGridMenuClicked3(sender, args) {\r\n" +
+                    "            if (args.get_item().get_text() == 'Delete' && !confirm('Are you sure you want to delete this link?'))\r\n" +
+                    "                args.set_cancel(true);\r\n" +
+                    "        }\r\n" +
                     "        // The prompt item of the layout actions has no value: choosing it does nothing.\r\n" +
                     "        function GridActionsIndexChanging(sender, args) {\r\n" +
                     "            if (args.get_item().get_value() == '')\r\n" +

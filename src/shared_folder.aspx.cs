@@ -169,18 +169,29 @@ public class passwords_shared_folder : Page
     // The documents' row menu: the row's data keys name the document.
     protected void RadMenu1_ItemClick(object sender, RadMenuEventArgs e)
     {
-        int documentId = (int)((GridItem)((Control)sender).NamingContainer).GetDataKeyValue("DocumentID");
+        int documentId = RowKey(sender, "DocumentID");
         if (e.Item.Text == "Delete")
-        {
-            FolderData.Update(data => FolderData.Find(data, "Documents", "DocumentID", documentId)?.Delete());
-            BindGrids(FolderData.Load());
-        }
+            DeleteRow("Documents", "DocumentID", documentId);
         else if (e.Item.Text == "Edit Properties" || e.Item.Text == "Upload Updated Document")
             Response.Redirect("edit_document.aspx?FolderID=" + folderId + "&DocumentID=" + documentId);
     }
 
+    // The links' row menu: the row's data keys name the link.
     protected void RadMenu2_ItemClick(object sender, RadMenuEventArgs e)
     {
+        int linkId = RowKey(sender, "LinkID");
+        if (e.Item.Text == "Delete")
+            DeleteRow("Links", "LinkID", linkId);
+        else if (e.Item.Text == "Edit Properties")
+            Response.Redirect("edit_link.aspx?LinkID=" + linkId);
+    }
+
+    private static int RowKey(object menu, string key) => (int)((GridItem)((Control)menu).NamingContainer).GetDataKeyValue(key);
+
+    private void DeleteRow(string table, string key, int id)
+    {
+        FolderData.Update(data => FolderData.Find(data, table, key, id)?.Delete());
+        BindGrids(FolderData.Load());
     }
 
     protected void AddAuditEvent(object sender, EventArgs e)
