@@ -96,8 +96,20 @@ namespace ASP {
                     "        function AddNewDocument() {\r\n" +
                     "            window.location = 'edit_document.aspx?FolderID=' + document.getElementById('FolderID').innerHTML;\r\n" +
                     "        }\r\n" +
-                    "    </script>\r\n" +
-                    "");
+                    "        function OpenGuideWindow() {\r\n" +
+                    "            window.open('folder_guide.aspx?FolderID=' + document.getElementById('FolderID').innerHTML, '_blank');\r\n" +
+                    "        }\r\n" +
+                    "        // Copies the permalink to the clipboard, then records that through AddAuditLink.\r\n" +
+                    "        window.addEventListener('load', function () {\r\n" +
+                    "            document.getElementById('d_clip_button').onclick = function () {\r\n" +
+                    "                navigator.clipboard.writeText(document.getElementById('Permalink').innerText).then(function () {\r\n" +
+                    "                    document.getElementById('ObjectID').value = document.getElementById('FolderID').innerHTML;\r\n" +
+                    "                    document.getElementById('ObjectValue').value = 'Copied the folder permalink to the clipboard';\r\n" +
+                    "                    document.getElementById('AddAuditLink').click();\r\n" +
+                    "                });\r\n" +
+                    "            };\r\n" +
+                    "        });\r\n" +
+                    "    </script>\r\n");
             return @__ctrl;
         }
         

@@ -80,6 +80,9 @@ public class passwords_shared_folder : Page
         base.OnInit(e);
         ToggleIDsButton.Click += ToggleIDsButton_Click;
         GridActionsComboBox.SelectedIndexChanged += GridActionsComboBox_SelectedIndexChanged;
+        EditPropertiesButton.Click += (sender, args) => Response.Redirect("edit_folder.aspx?FolderID=" + folderId);
+        ViewPermissionsButton.Click += (sender, args) => Response.Redirect("folder_permissions.aspx?FolderID=" + folderId);
+        CloneButton.Click += CloneButton_Click;
     }
 
     protected override void OnLoad(EventArgs e)
@@ -194,9 +197,33 @@ public class passwords_shared_folder : Page
         BindGrids(FolderData.Load());
     }
 
-    protected void AddAuditEvent(object sender, EventArgs e)
+    // Makes "Copy of NAME" with the folder's properties, documents, links and permissions, and
+    // shows it.
+    private void CloneButton_Click(object sender, EventArgs e)
     {
+        int cloneId = 0;
+        FolderData.Update(data =>
+        {
+            cloneId = FolderData.NextId(data, "Folders", "FolderID");
+            DataRow folder = FolderData.Find(data, "Folders", "FolderID", folderId);
+            DataRow clone = data.Tables["Folders"].Rows.Add(folder.ItemArray);
+            clone["FolderID"] = cloneId;
+            clone["FolderName"] = "Copy of " + folder["FolderName"];
+            foreach (var (table, key) in new[] { ("Documents", "DocumentID"), ("Links", "LinkID"), ("Permissions", null) })
+                foreach (DataRow row in data.Tables[table].Select("FolderID = " + folderId))
+                {
+                    DataRow copy = data.Tables[table].Rows.Add(row.ItemArray);
+                    copy["FolderID"] = cloneId;
+                    if (key != null)
+                        copy[key] = FolderData.NextId(data, table, key);
+                }
+        });
+        Response.Redirect("shared_folder.aspx?FolderID=" + cloneId);
     }
+
+    // Records what the page's script puts into ObjectID (the folder) and ObjectValue.
+    protected void AddAuditEvent(object sender, EventArgs e) =>
+        FolderData.Update(data => data.Tables["Auditing"].Rows.Add(DateTime.Now, FolderData.UserName, int.Parse(ObjectID.Text), ObjectValue.Text));
 
     protected void OpenDocument() => SendDocument("inline");
 
