@@ -25,9 +25,8 @@ namespace Telerik.Web.UI
 
     public class RadComboBoxSelectedIndexChangedEventArgs : EventArgs
     {
-        public RadComboBoxSelectedIndexChangedEventArgs(string text, string value) { Text = text; Value = value; }
+        public RadComboBoxSelectedIndexChangedEventArgs(string value) { Value = value; }
 
-        public string Text { get; }
         public string Value { get; }
     }
 
@@ -105,6 +104,6 @@ function RadComboBox_change(select) {
         }
 
         public void RaisePostDataChangedEvent() =>
-            SelectedIndexChanged?.Invoke(this, new RadComboBoxSelectedIndexChangedEventArgs(Items[SelectedIndex].Text, Items[SelectedIndex].Value));
+            SelectedIndexChanged?.Invoke(this, new RadComboBoxSelectedIndexChangedEventArgs(Items[SelectedIndex].Value));
     }
 }

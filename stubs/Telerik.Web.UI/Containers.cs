@@ -13,9 +13,9 @@ namespace Telerik.Web.UI
 
     public class RadAjaxPanel : Control { }
 
-    public enum DockMode { Default, Floating, Docked }
+    public enum DockMode { Docked }
 
-    public enum DockHandle { TitleBar, Grip, None }
+    public enum DockHandle { None }
 
     public class RadDockZone : WebControl
     {
@@ -48,5 +48,5 @@ namespace Telerik.Web.UI
 
 namespace Telerik.Web.UI.Dock
 {
-    public enum DefaultCommands { None, Close, ExpandCollapse, PinUnpin, All }
+    public enum DefaultCommands { None }
 }

@@ -14,9 +14,9 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    public enum GridKnownFunction { NoFilter, Contains, EqualTo }
+    public enum GridKnownFunction { Contains }
 
-    public enum GridPagerMode { NextPrev, NumericPages, NextPrevAndNumeric }
+    public enum GridPagerMode { NextPrev }
 
     public class GridPagerStyle
     {
@@ -45,7 +45,7 @@ namespace Telerik.Web.UI
 
     public class GridClientSettings
     {
-        public enum GridColumnsReorderMethod { Swap, Reorder }
+        public enum GridColumnsReorderMethod { Reorder }
 
         public bool AllowColumnsReorder { get; set; }
         public bool ReorderColumnsOnClient { get; set; }

@@ -15,7 +15,7 @@ namespace Telerik.Web.UI
         public int Duration { get; set; }
     }
 
-    public enum AnimationType { None, Linear, OutQuint }
+    public enum AnimationType { OutQuint }
 
     public class MenuItemGroupSettings
     {
