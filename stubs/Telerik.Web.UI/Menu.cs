@@ -1,7 +1,7 @@
 // Stand-in for the commercial Telerik.Web.UI control suite: the menu. It renders its root
-// items as icons with their child items in a list that a click opens, calls the page's
-// OnClientItemClicking handler with the suite's sender/args API, and posts back to raise
-// ItemClick when the handler does not cancel.
+// items as icons with their child items in a drop-down list, laid over the page, that a click
+// opens and closes. It calls the page's OnClientItemClicking handler with the suite's
+// sender/args API, and posts back to raise ItemClick when the handler does not cancel.
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
@@ -111,8 +111,8 @@ function RadMenu_click(link) {
                 writer.AddAttribute("data-value", item.Value ?? "");
                 if (item.PostBack && item.Items.Count == 0)
                     writer.AddAttribute("data-item", itemPath);
-                string style = ((IAttributeAccessor)item).GetAttribute("style");
-                if (style != null)
+                string style = (listed ? "display:block;padding:2px 8px;" : "") + ((IAttributeAccessor)item).GetAttribute("style");
+                if (style != "")
                     writer.AddAttribute(HtmlTextWriterAttribute.Style, style);
                 writer.RenderBeginTag(HtmlTextWriterTag.A);
                 if (!string.IsNullOrEmpty(item.ImageUrl))
@@ -127,7 +127,11 @@ function RadMenu_click(link) {
                 writer.RenderEndTag();
                 if (item.Items.Count > 0)
                 {
-                    writer.AddAttribute(HtmlTextWriterAttribute.Style, "display:none");
+                    // The child list is laid over the page where it stands, below the item, each
+                    // caption on one line.
+                    writer.AddAttribute(HtmlTextWriterAttribute.Style, "display:none;position:absolute;z-index:1000;"
+                        + $"margin:{item.GroupSettings.OffsetY}px 0 0 {item.GroupSettings.OffsetX}px;"
+                        + "padding:2px 0;list-style:none;white-space:nowrap;background:#fff;border:1px solid #999");
                     writer.RenderBeginTag(HtmlTextWriterTag.Ul);
                     RenderItems(writer, item.Items, itemPath + ".", true);
                     writer.RenderEndTag();
