@@ -29,6 +29,10 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $root;
+        # ASP.NET's own folders are never served: the data file and the build.
+        location ~* ^/(App_Data|bin)/ {
+            return 404;
+        }
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

@@ -237,7 +237,9 @@ public class passwords_shared_folder : Page
         Response.Clear();
         Response.ContentType = MimeMapping.GetMimeMapping(name);
         Response.AddHeader("Content-Disposition", disposition + "; filename=\"" + name + "\"");
-        Response.BinaryWrite(document["Content"] as byte[] ?? new byte[0]);
+        // Mono's response stream refuses an empty write, so an empty document sends no body.
+        if (document["Content"] is byte[] content && content.Length > 0)
+            Response.BinaryWrite(content);
         Response.End();
     }
 }

@@ -1,4 +1,4 @@
-using System.Text;
+using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 using static FolderPage.Tests.Browser;
@@ -58,12 +58,12 @@ public class DocumentActionTests(HostFixture host)
         Browser browser = new Browser(host);
         await browser.Get($"shared_folder.aspx?FolderID={folderId}");
         await browser.PostBack(browser.RowMenu("RadGrid1", "report.txt"), "0.3");
-        string html = await browser.Upload(("DocumentFile", "other.txt", new byte[3000]), ("SaveButton", "Save"));
+        string html = await browser.Upload(("DocumentFile", "other.txt", new byte[5_000_000]), ("SaveButton", "Save"));
         Assert.Equal(["report.txt"], Names(html));
-        Assert.Contains("3 KB", html);
+        Assert.Contains("4883 KB", html);
         Assert.Contains(Environment.UserName, html);
 
-        Assert.Equal(3000, (await browser.PostBack("OpenDocumentButton", "", ("hiddenDocumentProperties", Regex.Match(html, "hiddenValues=\"(\\d+)").Groups[1].Value))).Length);
+        Assert.Equal(5_000_000, (await browser.PostBack("OpenDocumentButton", "", ("hiddenDocumentProperties", Regex.Match(html, "hiddenValues=\"(\\d+)").Groups[1].Value))).Length);
     }
 
     [Fact]
@@ -74,7 +74,10 @@ public class DocumentActionTests(HostFixture host)
         await browser.Get($"edit_document.aspx?FolderID={folderId}");
         Assert.Contains("Choose the file to add.", await browser.PostBack("", "", ("DocumentName", "named.txt"), ("SaveButton", "Save")));
 
-        string html = await browser.Upload(("DocumentFile", "added.txt", Encoding.UTF8.GetBytes("added")), ("DocumentName", ""), ("SaveButton", "Save"));
+        string html = await browser.Upload(("DocumentFile", "added.txt", []), ("DocumentName", ""), ("SaveButton", "Save"));
         Assert.Equal(["added.txt"], Names(html));
+        // An empty file opens as an empty document.
+        Assert.Equal("", await browser.PostBack("OpenDocumentButton", "", ("hiddenDocumentProperties", Regex.Match(html, "hiddenValues=\"(\\d+)").Groups[1].Value)));
+        Assert.Equal(HttpStatusCode.OK, browser.Response.StatusCode);
     }
 }

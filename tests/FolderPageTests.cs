@@ -21,5 +21,7 @@ public class FolderPageTests(HostFixture host)
         Assert.Equal(HttpStatusCode.NotFound, browser.Response.StatusCode);
         await browser.Get("shared_folder.aspx");
         Assert.Equal(HttpStatusCode.NotFound, browser.Response.StatusCode);
+        await browser.Get("../App_Data/folders.xml");
+        Assert.Equal(HttpStatusCode.NotFound, browser.Response.StatusCode);
     }
 }

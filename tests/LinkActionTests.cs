@@ -8,9 +8,11 @@ public class LinkActionTests(HostFixture host)
     [Fact]
     public async Task DeletesTheRowsLink()
     {
-        int folderId = host.AddFolder("Links", links: [("Keep", "https://keep.example/"), ("Drop", "https://drop.example/")]);
+        int folderId = host.AddFolder("Links", links: [("Gone", "https://gone.example/"), ("Drop", "https://drop.example/"), ("Keep", "https://keep.example/")]);
         Browser browser = new Browser(host);
         await browser.Get($"shared_folder.aspx?FolderID={folderId}");
+        // Another user deletes the first link after this page was shown.
+        host.Data(data => data.Tables["Links"].Select("LinkName = 'Gone'")[0].Delete());
         string html = await browser.PostBack(browser.RowMenu("RadGrid2", "Drop"), "0.0");
         Assert.Contains("https://keep.example/", html);
         Assert.DoesNotContain("https://drop.example/", await browser.Get($"shared_folder.aspx?FolderID={folderId}"));
