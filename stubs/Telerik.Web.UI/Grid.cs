@@ -213,7 +213,7 @@ namespace Telerik.Web.UI
                 GridItem item = new GridItem(view[first + i], i, MasterTableView.DataKeyNames);
                 // A row is named by its first data key, so that a row's postback reaches the same
                 // record even when the data has changed since the page was shown.
-                item.ID = "Row" + (MasterTableView.DataKeyNames.Length > 0 ? item.GetDataKeyValue(MasterTableView.DataKeyNames[0]) : i);
+                item.ID = "Row" + item.GetDataKeyValue(MasterTableView.DataKeyNames[0]);
                 Controls.Add(item);
                 foreach (GridColumn column in MasterTableView.Columns)
                 {
