@@ -25,7 +25,7 @@ namespace ASP {
         private Telerik.Web.UI.RadMenuItem __BuildControl__control225() {
             Telerik.Web.UI.RadMenuItem @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadMenuItem();
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.FocusedCssClass = "BaseColor";
             @__ctrl.Text = "Delete";
             @__ctrl.ImageUrl = "~/images/black-delete-16.png";
@@ -37,7 +37,7 @@ namespace ASP {
         private Telerik.Web.UI.RadMenuItem __BuildControl__control226() {
             Telerik.Web.UI.RadMenuItem @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadMenuItem();
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.FocusedCssClass = "BaseColor";
             @__ctrl.Text = "Download";
             @__ctrl.ImageUrl = "~/images/black-download-16.png";
@@ -49,7 +49,7 @@ namespace ASP {
         private Telerik.Web.UI.RadMenuItem __BuildControl__control227() {
             Telerik.Web.UI.RadMenuItem @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadMenuItem();
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.FocusedCssClass = "BaseColor";
             @__ctrl.Text = "Edit Properties";
             @__ctrl.ImageUrl = "~/images/black-edit-16.png";
@@ -61,7 +61,7 @@ namespace ASP {
         private Telerik.Web.UI.RadMenuItem __BuildControl__control228() {
             Telerik.Web.UI.RadMenuItem @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadMenuItem();
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.FocusedCssClass = "BaseColor";
             // Upload of a new version for the row's document; this item sets no Value, so handlers
             // must tell it apart by some other property such as its text.
@@ -95,7 +95,7 @@ namespace ASP {
         private Telerik.Web.UI.RadMenuItem __BuildControl__control223() {
             Telerik.Web.UI.RadMenuItem @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadMenuItem();
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             // The offsets nudge the dropdown a little down and right of the icon so it lines up
             // with the row.
             @__ctrl.GroupSettings.OffsetY = 2;
@@ -130,9 +130,9 @@ namespace ASP {
         private Telerik.Web.UI.RadMenu __BuildControl__control221() {
             Telerik.Web.UI.RadMenu @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadMenu();
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadMenu1";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadMenu1";
             // Metro is the Telerik skin applied; the colour settings below override parts of it.
             @__ctrl.Skin = "Metro";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-left: 15px; z-index: 10;");
@@ -197,13 +197,13 @@ namespace ASP {
             // Each row gets its own menu instance built from this template, so RadMenu1 is unique
             // only within a row, not across the page.
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control219), null);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).UniqueName = "ActionsColumn";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderText = "Actions";
-            ((Telerik.Web.UI.GridEditableColumn)(@__ctrl)).AllowFiltering = false;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.Width = new System.Web.UI.WebControls.Unit(60, System.Web.UI.WebControls.UnitType.Pixel);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.Width = new System.Web.UI.WebControls.Unit(60, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.UniqueName = "ActionsColumn";
+            @__ctrl.HeaderText = "Actions";
+            @__ctrl.AllowFiltering = false;
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(60, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ItemStyle.Width = new System.Web.UI.WebControls.Unit(60, System.Web.UI.WebControls.UnitType.Pixel);
             return @__ctrl;
         }
         
@@ -252,18 +252,18 @@ namespace ASP {
             // DataField and DataType int let the grid sort and filter this column numerically even
             // though it is never shown.
             @__ctrl.DataField = "DocumentID";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).UniqueName = "DocumentID";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).SortExpression = "DocumentID";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderText = "DocumentID";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).DataType = typeof(int);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Pixel);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Pixel);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).Visible = false;
-            this.__BuildControl__control233(((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle);
+            @__ctrl.UniqueName = "DocumentID";
+            @__ctrl.SortExpression = "DocumentID";
+            @__ctrl.HeaderText = "DocumentID";
+            @__ctrl.DataType = typeof(int);
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ItemStyle.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.FromArgb(255, 51, 51);
+            @__ctrl.ItemStyle.ForeColor = System.Drawing.Color.FromArgb(255, 51, 51);
+            @__ctrl.Visible = false;
+            this.__BuildControl__control233(@__ctrl.ItemStyle);
             return @__ctrl;
         }
         
@@ -423,12 +423,12 @@ namespace ASP {
             // ID.
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control235), null);
             @__ctrl.DataField = "DocumentName";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).UniqueName = "DocumentName";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).SortExpression = "DocumentName";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderText = "Document Name";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).DataType = typeof(string);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).AutoPostBackOnFilter = true;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.UniqueName = "DocumentName";
+            @__ctrl.SortExpression = "DocumentName";
+            @__ctrl.HeaderText = "Document Name";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
             return @__ctrl;
         }
         
@@ -476,14 +476,14 @@ namespace ASP {
             // The description cell is rendered by the template in control243, while DataField
             // keeps sorting and filtering on the underlying field.
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control243), null);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).UniqueName = "DocumentDescription";
+            @__ctrl.UniqueName = "DocumentDescription";
             @__ctrl.DataField = "DocumentDescription";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).SortExpression = "DocumentDescription";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderText = "Description";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).AutoPostBackOnFilter = true;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.SortExpression = "DocumentDescription";
+            @__ctrl.HeaderText = "Description";
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            @__ctrl.ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
             return @__ctrl;
         }
         
@@ -494,14 +494,14 @@ namespace ASP {
             // The Modified column formats and filters the value as a DateTime; the filter box is
             // narrower than the column so it fits beside its menu.
             @__ctrl.DataField = "Modified";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderText = "Modified";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).SortExpression = "Modified";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).UniqueName = "Modified";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).DataType = typeof(System.DateTime);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.Width = new System.Web.UI.WebControls.Unit(130, System.Web.UI.WebControls.UnitType.Pixel);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.Width = new System.Web.UI.WebControls.Unit(130, System.Web.UI.WebControls.UnitType.Pixel);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).FilterControlWidth = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Pixel);
-            ((Telerik.Web.UI.GridEditableColumn)(@__ctrl)).AllowFiltering = true;
+            @__ctrl.HeaderText = "Modified";
+            @__ctrl.SortExpression = "Modified";
+            @__ctrl.UniqueName = "Modified";
+            @__ctrl.DataType = typeof(System.DateTime);
+            @__ctrl.ItemStyle.Width = new System.Web.UI.WebControls.Unit(130, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(130, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.FilterControlWidth = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AllowFiltering = true;
             return @__ctrl;
         }
         
@@ -551,12 +551,12 @@ namespace ASP {
             // DataField is set on this template column so sorting and filtering use ModifiedBy
             // even though the cell is rendered by a custom template.
             @__ctrl.DataField = "ModifiedBy";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).UniqueName = "ModifiedBy";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).SortExpression = "ModifiedBy";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderText = "Modified By";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).DataType = typeof(string);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).AutoPostBackOnFilter = true;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
+            @__ctrl.UniqueName = "ModifiedBy";
+            @__ctrl.SortExpression = "ModifiedBy";
+            @__ctrl.HeaderText = "Modified By";
+            @__ctrl.DataType = typeof(string);
+            @__ctrl.AutoPostBackOnFilter = true;
+            @__ctrl.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
             return @__ctrl;
         }
         

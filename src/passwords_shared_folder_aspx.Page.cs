@@ -31,7 +31,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public passwords_shared_folder_aspx() {
             string[] dependencies;
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/shared_folder.aspx";
+            this.AppRelativeVirtualPath = "~/passwords/shared_folder.aspx";
             if ((global::ASP.passwords_shared_folder_aspx.@__initialized == false)) {
                 dependencies = new string[1];
                 dependencies[0] = "~/passwords/shared_folder.aspx";
@@ -459,7 +459,7 @@ namespace ASP {
             #line hidden
             
             #line 79 "passwords/shared_folder.aspx"
-            this.__PageInspector_SetTraceData(@__ctrl, (object)(null), 100144, 79, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 100144, 79, false);
             
             #line default
             #line hidden
@@ -484,7 +484,7 @@ namespace ASP {
             #line hidden
             
             #line 80 "passwords/shared_folder.aspx"
-            this.__PageInspector_SetTraceData(@__ctrl, (object)(null), 100223, 6, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 100223, 6, true);
             
             #line default
             #line hidden
@@ -748,7 +748,7 @@ namespace ASP {
             #line hidden
             
             #line 1 "passwords/shared_folder.aspx"
-            this.__PageInspector_SetTraceData(@__ctrl, (object)(null), 24629, 75607, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 24629, 75607, false);
             
             #line default
             #line hidden
@@ -773,7 +773,7 @@ namespace ASP {
             #line hidden
             
             #line 86 "passwords/shared_folder.aspx"
-            this.__PageInspector_SetTraceData(@__ctrl, (object)(null), 100236, 20, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 100236, 20, true);
             
             #line default
             #line hidden
