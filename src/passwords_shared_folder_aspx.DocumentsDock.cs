@@ -15,59 +15,47 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control212() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n                                            ");
-            __ctrl = __parser;
             __parser.TemplateControl = this;
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control213() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n\r\n                                                <div class=\"homePageTitle\" style=\"height: 32px;\">\r\n                                                    <div class=\"HomePageHeader\" style=\"height: 27px !important; padding-top: 5px;\">\r\n                                                        ");
-            __ctrl = __parser;
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Image __BuildControlImage2() {
-            System.Web.UI.WebControls.Image __ctrl;
             System.Web.UI.WebControls.Image __parser = new System.Web.UI.WebControls.Image();
             this.Image2 = __parser;
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.ID = "Image2";
             __parser.ImageUrl = "~/images/black-documents-16.png";
             __parser.ImageAlign = System.Web.UI.WebControls.ImageAlign.Baseline;
             ((System.Web.UI.IAttributeAccessor)(__parser)).SetAttribute("Style", "padding-left: 3px;");
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control214() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("&nbsp;Documents\r\n                                                    </div>\r\n                                                </div>\r\n\r\n                                                ");
-            __ctrl = __parser;
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control215() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n                                                    ");
-            __ctrl = __parser;
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.GridTemplateColumn __BuildControl__control249() {
-            Telerik.Web.UI.GridTemplateColumn __ctrl;
             // The bindable template builder gets no extract method, so the cell template only
             // reads FileSize and never writes edited values back.
             Telerik.Web.UI.GridTemplateColumn __parser = new Telerik.Web.UI.GridTemplateColumn();
             __parser.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control250), null);
-            __ctrl = __parser;
             // DataField, UniqueName and SortExpression all name FileSize. Code that finds the
             // column by unique name, or sorts by expression, must change together with the data
             // source field.
@@ -83,7 +71,7 @@ namespace ASP {
             // change and there is no separate apply step.
             __parser.AutoPostBackOnFilter = true;
             __parser.CurrentFilterFunction = Telerik.Web.UI.GridKnownFunction.Contains;
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -111,21 +99,19 @@ namespace ASP {
         private void __BuildControl__control216(Telerik.Web.UI.GridTableView __ctrl) {
             // DataKeyNames keeps these fields on the server for each row. Every name must be a
             // field of the bound data, or binding fails.
-            Telerik.Web.UI.GridTableView __ctrl1 = __ctrl;
             string[] tmpStrArray1_1_1 = new String[3];
             tmpStrArray1_1_1[0] = "DocumentID";
             tmpStrArray1_1_1[1] = "DocumentName";
             tmpStrArray1_1_1[2] = "PasswordListID";
-            __ctrl1.DataKeyNames = tmpStrArray1_1_1;
+            __ctrl.DataKeyNames = tmpStrArray1_1_1;
             // ClientDataKeyNames exposes the same three fields to client script on each row.
             // Removing one from either list breaks whichever side reads it, even if the other list
             // still has it.
-            Telerik.Web.UI.GridTableView __ctrl2 = __ctrl;
             string[] tmpStrArray1_2_1 = new String[3];
             tmpStrArray1_2_1[0] = "DocumentID";
             tmpStrArray1_2_1[1] = "DocumentName";
             tmpStrArray1_2_1[2] = "PasswordListID";
-            __ctrl2.ClientDataKeyNames = tmpStrArray1_2_1;
+            __ctrl.ClientDataKeyNames = tmpStrArray1_2_1;
             // Next/previous paging shows no page numbers, so users cannot jump directly to a far
             // page.
             __ctrl.PagerStyle.Mode = Telerik.Web.UI.GridPagerMode.NextPrev;
@@ -189,12 +175,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadGrid __BuildControlRadGrid1() {
-            Telerik.Web.UI.RadGrid __ctrl;
             Telerik.Web.UI.RadGrid __parser = new Telerik.Web.UI.RadGrid();
             // The field is set before any property is configured, so page code referring to
             // RadGrid1 always sees this instance.
             this.RadGrid1 = __parser;
-            __ctrl = __parser;
             // The theme skin is applied first, so the explicit values below override any theme
             // settings.
             __parser.ApplyStyleSheetSkin(this);
@@ -220,26 +204,22 @@ namespace ASP {
             this.__BuildControl__control253(__parser.ClientSettings);
             this.__BuildControl__control256(__parser.FilterMenu);
             this.__PageInspector_SetTraceData(__parser, null, 67462, 9516, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control258() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl(@"
                                                     
                                             ");
-            __ctrl = __parser;
             this.__PageInspector_SetTraceData(__parser, null, 76978, 100, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadAjaxPanel __BuildControlDocumentsPanel() {
-            Telerik.Web.UI.RadAjaxPanel __ctrl;
             Telerik.Web.UI.RadAjaxPanel __parser = new Telerik.Web.UI.RadAjaxPanel();
             this.DocumentsPanel = __parser;
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.ID = "DocumentsPanel";
             // The grid sits between two markup fragments inside the AJAX panel. Only the panel's
@@ -253,37 +233,31 @@ namespace ASP {
             __parser1.AddParsedSubObject(__ctrl2);
             __parser1.AddParsedSubObject(__ctrl3);
             this.__PageInspector_SetTraceData(__parser, null, 67352, 9749, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control259() {
-            System.Web.UI.LiteralControl __ctrl;
             // This fragment opens a div around the action links. It is closed by the fragment
             // built in control275, so adding or removing one means changing the other.
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("     \r\n                                               \r\n                                                <" +
                     "div style=\"margin-top: 8px; margin-bottom: 10px;\">\r\n                          " +
                     "                          ");
-            __ctrl = __parser;
             this.__PageInspector_SetTraceData(__parser, null, 77101, 209, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control260() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("Add Document");
-            __ctrl = __parser;
             this.__PageInspector_SetTraceData(__parser, null, 77447, 12, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.LinkButton __BuildControlAddButton() {
-            System.Web.UI.WebControls.LinkButton __ctrl;
             System.Web.UI.WebControls.LinkButton __parser = new System.Web.UI.WebControls.LinkButton();
             this.AddButton = __parser;
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.ID = "AddButton";
             __parser.CssClass = "stLink";
@@ -295,33 +269,27 @@ namespace ASP {
             System.Web.UI.IParserAccessor __parser1 = ((System.Web.UI.IParserAccessor)(__parser));
             __parser1.AddParsedSubObject(__ctrl1);
             this.__PageInspector_SetTraceData(__parser, null, 77310, 166, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control261() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                                                    ");
-            __ctrl = __parser;
             this.__PageInspector_SetTraceData(__parser, null, 77476, 67, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control262() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("Toggle ID Column Visibility");
-            __ctrl = __parser;
             this.__PageInspector_SetTraceData(__parser, null, 77706, 27, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.LinkButton __BuildControlToggleIDsButton() {
-            System.Web.UI.WebControls.LinkButton __ctrl;
             System.Web.UI.WebControls.LinkButton __parser = new System.Web.UI.WebControls.LinkButton();
             this.ToggleIDsButton = __parser;
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.ID = "ToggleIDsButton";
             __parser.CssClass = "stLink";
@@ -333,46 +301,38 @@ namespace ASP {
             System.Web.UI.IParserAccessor __parser1 = ((System.Web.UI.IParserAccessor)(__parser));
             __parser1.AddParsedSubObject(__ctrl1);
             this.__PageInspector_SetTraceData(__parser, null, 77543, 207, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control263() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("&nbsp;|&nbsp;\r\n                                                    ");
-            __ctrl = __parser;
             this.__PageInspector_SetTraceData(__parser, null, 77750, 67, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control264() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n                                                        ");
-            __ctrl = __parser;
             this.__PageInspector_SetTraceData(__parser, null, 77878, 58, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control266() {
-            Telerik.Web.UI.RadComboBoxItem __ctrl;
             // The first item has text but no value. It acts as a prompt, and selecting it should
             // cause no action.
             Telerik.Web.UI.RadComboBoxItem __parser = new Telerik.Web.UI.RadComboBoxItem();
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.Text = "Grid Layout Actions...";
             __parser.Font.Italic = true;
             this.__PageInspector_SetTraceData(__parser, null, 78236, 76, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control267() {
-            Telerik.Web.UI.RadComboBoxItem __ctrl;
             Telerik.Web.UI.RadComboBoxItem __parser = new Telerik.Web.UI.RadComboBoxItem();
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.Text = "Save Grid Layout";
             // The value "Save" is the only non-numeric action. All other items carry a page size
@@ -380,14 +340,12 @@ namespace ASP {
             __parser.Value = "Save";
             __parser.ImageUrl = "/images/black-save-16.png";
             this.__PageInspector_SetTraceData(__parser, null, 78378, 101, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control268() {
-            Telerik.Web.UI.RadComboBoxItem __ctrl;
             Telerik.Web.UI.RadComboBoxItem __parser = new Telerik.Web.UI.RadComboBoxItem();
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.Text = "Reset to 10 Records";
             // Page size items store the number of rows as their value, from 10 to 50 in steps of
@@ -395,66 +353,56 @@ namespace ASP {
             __parser.Value = "10";
             __parser.ImageUrl = "/images/black-bars-10-16.png";
             this.__PageInspector_SetTraceData(__parser, null, 78545, 105, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control269() {
-            Telerik.Web.UI.RadComboBoxItem __ctrl;
             Telerik.Web.UI.RadComboBoxItem __parser = new Telerik.Web.UI.RadComboBoxItem();
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.Text = "Reset to 20 Records";
             __parser.Value = "20";
             __parser.ImageUrl = "/images/black-bars-20-16.png";
             this.__PageInspector_SetTraceData(__parser, null, 78716, 105, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control270() {
-            Telerik.Web.UI.RadComboBoxItem __ctrl;
             Telerik.Web.UI.RadComboBoxItem __parser = new Telerik.Web.UI.RadComboBoxItem();
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.Text = "Reset to 30 Records";
             __parser.Value = "30";
             __parser.ImageUrl = "/images/black-bars-30-16.png";
             this.__PageInspector_SetTraceData(__parser, null, 78887, 105, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control271() {
-            Telerik.Web.UI.RadComboBoxItem __ctrl;
             Telerik.Web.UI.RadComboBoxItem __parser = new Telerik.Web.UI.RadComboBoxItem();
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.Text = "Reset to 40 Records";
             __parser.Value = "40";
             __parser.ImageUrl = "/images/black-bars-40-16.png";
             this.__PageInspector_SetTraceData(__parser, null, 79058, 105, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control272() {
-            Telerik.Web.UI.RadComboBoxItem __ctrl;
             Telerik.Web.UI.RadComboBoxItem __parser = new Telerik.Web.UI.RadComboBoxItem();
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.Text = "Reset to 50 Records";
             __parser.Value = "50";
             __parser.ImageUrl = "/images/black-bars-50-16.png";
             this.__PageInspector_SetTraceData(__parser, null, 79229, 105, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadComboBoxItem __BuildControl__control273() {
-            Telerik.Web.UI.RadComboBoxItem __ctrl;
             Telerik.Web.UI.RadComboBoxItem __parser = new Telerik.Web.UI.RadComboBoxItem();
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.Text = "Reset to All Records";
             // The value 0 stands for "all records" here, not a page size of zero. Handlers must
@@ -462,7 +410,7 @@ namespace ASP {
             __parser.Value = "0";
             __parser.ImageUrl = "/images/black-bars-all-16.png";
             this.__PageInspector_SetTraceData(__parser, null, 79400, 106, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -489,10 +437,8 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadComboBox __BuildControlGridActionsComboBox() {
-            Telerik.Web.UI.RadComboBox __ctrl;
             Telerik.Web.UI.RadComboBox __parser = new Telerik.Web.UI.RadComboBox();
             this.GridActionsComboBox = __parser;
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             __parser.ID = "GridActionsComboBox";
             __parser.Skin = "Metro";
@@ -506,24 +452,20 @@ namespace ASP {
             __parser.AutoPostBack = true;
             this.__BuildControl__control265(__parser.Items);
             this.__PageInspector_SetTraceData(__parser, null, 77936, 1720, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control274() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n                                                    ");
-            __ctrl = __parser;
             this.__PageInspector_SetTraceData(__parser, null, 79656, 54, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlGridActions() {
-            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
             System.Web.UI.HtmlControls.HtmlGenericControl __parser = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.GridActions = __parser;
-            __ctrl = __parser;
             __parser.ID = "GridActions";
             ((System.Web.UI.IAttributeAccessor)(__parser)).SetAttribute("style", "display:inline;");
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control264();
@@ -534,25 +476,21 @@ namespace ASP {
             __parser1.AddParsedSubObject(__ctrl2);
             __parser1.AddParsedSubObject(__ctrl3);
             this.__PageInspector_SetTraceData(__parser, null, 77817, 1899, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control275() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n                                                </div>\r\n                               " +
                     "             ");
-            __ctrl = __parser;
             this.__PageInspector_SetTraceData(__parser, null, 79716, 102, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDocuments_Div() {
-            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
             System.Web.UI.HtmlControls.HtmlGenericControl __parser = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.Documents_Div = __parser;
-            __ctrl = __parser;
             // TemplateControl is set because this div is built inside the dock's content template.
             // Controls in it then resolve against this page.
             __parser.TemplateControl = this;
@@ -584,17 +522,15 @@ namespace ASP {
             __parser1.AddParsedSubObject(__ctrl10);
             __parser1.AddParsedSubObject(__ctrl11);
             this.__PageInspector_SetTraceData(__parser, null, 66684, 13140, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control276() {
-            System.Web.UI.LiteralControl __ctrl;
             System.Web.UI.LiteralControl __parser = new System.Web.UI.LiteralControl("\r\n\r\n                                        ");
-            __ctrl = __parser;
             __parser.TemplateControl = this;
             this.__PageInspector_SetTraceData(__parser, null, 79824, 44, true);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -610,10 +546,8 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private Telerik.Web.UI.RadDock __BuildControlDocumentsDock() {
-            Telerik.Web.UI.RadDock __ctrl;
             Telerik.Web.UI.RadDock __parser = new Telerik.Web.UI.RadDock();
             this.DocumentsDock = __parser;
-            __ctrl = __parser;
             __parser.ApplyStyleSheetSkin(this);
             // The dock's content comes from a template. Its controls, the grid included, are only
             // created when the dock creates its content, not when this method returns.
@@ -641,7 +575,7 @@ namespace ASP {
             __parser.CssClass = "rdDisabled";
             __parser.SetAttribute("style", "border: 0px;");
             this.__PageInspector_SetTraceData(__parser, null, 66349, 13593, false);
-            return @__ctrl;
+            return __parser;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

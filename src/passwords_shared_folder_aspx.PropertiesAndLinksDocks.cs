@@ -30,15 +30,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlLabel12() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.Label12 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "Label12";
             @__ctrl1.Text = "Site Location:";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -50,7 +48,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Image __BuildControlSitesImage() {
-            global::System.Web.UI.WebControls.Image @__ctrl;
             global::System.Web.UI.WebControls.Image @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Image();
             this.SitesImage = @__ctrl1;
@@ -58,8 +55,7 @@ namespace ASP {
             @__ctrl1.ID = "SitesImage";
             @__ctrl1.ImageUrl = "~/images/black-sites-16.png";
             @__ctrl1.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -71,14 +67,12 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlSiteLocation() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.SiteLocation = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "SiteLocation";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -90,15 +84,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlLabel2() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.Label2 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "Label2";
             @__ctrl1.Text = "Folder ID:";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -110,14 +102,12 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlFolderID() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.FolderID = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "FolderID";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -129,15 +119,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlLabel1() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.Label1 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "Label1";
             @__ctrl1.Text = "Folder:";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -149,14 +137,12 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlFolder() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.Folder = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "Folder";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -168,15 +154,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlLabel3() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.Label3 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "Label3";
             @__ctrl1.Text = "Description:";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -188,14 +172,12 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlDescription() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.Description = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "Description";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -207,15 +189,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlLabel4() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.Label4 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "Label4";
             @__ctrl1.Text = "Permalink:";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -227,14 +207,12 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlPermalink() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.Permalink = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "Permalink";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -246,15 +224,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControld_clip_button() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("span");
             this.d_clip_button = @__ctrl1;
             @__ctrl1.ID = "d_clip_button";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("title", "Copy to clipboard");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "cursor: pointer; display: inline-block; width: 16px; height: 16px; background: url(../images/black-copy-16.png) no-repeat;");
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -266,15 +242,13 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlLabel5() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.Label5 = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "Label5";
             @__ctrl1.Text = "Permission Model:";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -286,7 +260,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton __BuildControlPermissionModelImage() {
-            global::System.Web.UI.WebControls.ImageButton @__ctrl;
             global::System.Web.UI.WebControls.ImageButton @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.ImageButton();
             this.PermissionModelImage = @__ctrl1;
@@ -297,8 +270,7 @@ namespace ASP {
             @__ctrl1.ToolTip = "Standard or Advanced permission model";
             @__ctrl1.CausesValidation = false;
             @__ctrl1.OnClientClick = "return false;";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -310,14 +282,12 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControlPermissionModel() {
-            global::System.Web.UI.WebControls.Label @__ctrl;
             global::System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Label();
             this.PermissionModel = @__ctrl1;
             @__ctrl1.ApplyStyleSheetSkin(this);
             @__ctrl1.ID = "PermissionModel";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -336,7 +306,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlViewPermissionsButton() {
-            global::System.Web.UI.WebControls.LinkButton @__ctrl;
             global::System.Web.UI.WebControls.LinkButton @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
             this.ViewPermissionsButton = @__ctrl1;
@@ -348,8 +317,7 @@ namespace ASP {
             @__ctrl2 = this.__BuildControl__control299();
             System.Web.UI.IParserAccessor @__parser3 = ((System.Web.UI.IParserAccessor)(@__ctrl1));
             @__parser3.AddParsedSubObject(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -361,7 +329,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlButtonSpacer() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.ButtonSpacer = @__ctrl1;
@@ -371,8 +338,7 @@ namespace ASP {
             @__ctrl2 = this.__BuildControl__control300();
             System.Web.UI.IParserAccessor @__parser3 = ((System.Web.UI.IParserAccessor)(@__ctrl1));
             @__parser3.AddParsedSubObject(@__ctrl2);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -391,7 +357,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlEditPropertiesButton() {
-            global::System.Web.UI.WebControls.LinkButton @__ctrl;
             global::System.Web.UI.WebControls.LinkButton @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
             // The page field is set before any property, so it refers to this instance even if a
@@ -437,8 +402,7 @@ namespace ASP {
                         86979,
                         132,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -471,7 +435,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlCloneButton() {
-            global::System.Web.UI.WebControls.LinkButton @__ctrl;
             global::System.Web.UI.WebControls.LinkButton @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
             this.CloneButton = @__ctrl1;
@@ -509,8 +472,7 @@ namespace ASP {
                         87178,
                         120,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -541,7 +503,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlViewGuideButton() {
-            global::System.Web.UI.WebControls.LinkButton @__ctrl;
             global::System.Web.UI.WebControls.LinkButton @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.LinkButton();
             this.ViewGuideButton = @__ctrl1;
@@ -588,8 +549,7 @@ namespace ASP {
                         87365,
                         171,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -609,7 +569,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlFolderProperties_Div() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.FolderProperties_Div = @__ctrl1;
@@ -758,8 +717,7 @@ namespace ASP {
                         80805,
                         6839,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -796,7 +754,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadDock __BuildControlFolderPropertiessDock() {
-            global::Telerik.Web.UI.RadDock @__ctrl;
             global::Telerik.Web.UI.RadDock @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadDock();
             this.FolderPropertiessDock = @__ctrl1;
@@ -882,8 +839,7 @@ namespace ASP {
                         80466,
                         7294,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -896,7 +852,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadDockZone __BuildControlZone2() {
-            global::Telerik.Web.UI.RadDockZone @__ctrl;
             global::Telerik.Web.UI.RadDockZone @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadDockZone();
             this.Zone2 = @__ctrl1;
@@ -941,8 +896,7 @@ namespace ASP {
                         80167,
                         7649,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -994,7 +948,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Image __BuildControlImage1() {
-            global::System.Web.UI.WebControls.Image @__ctrl;
             global::System.Web.UI.WebControls.Image @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.WebControls.Image();
             this.Image1 = @__ctrl1;
@@ -1031,8 +984,7 @@ namespace ASP {
                         88929,
                         131,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1081,7 +1033,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadMenuItem __BuildControl__control325() {
-            global::Telerik.Web.UI.RadMenuItem @__ctrl;
             global::Telerik.Web.UI.RadMenuItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadMenuItem();
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -1116,13 +1067,11 @@ namespace ASP {
                         91270,
                         130,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadMenuItem __BuildControl__control326() {
-            global::Telerik.Web.UI.RadMenuItem @__ctrl;
             global::Telerik.Web.UI.RadMenuItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadMenuItem();
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -1157,8 +1106,7 @@ namespace ASP {
                         91486,
                         137,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1174,7 +1122,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadMenuItem __BuildControl__control323() {
-            global::Telerik.Web.UI.RadMenuItem @__ctrl;
             global::Telerik.Web.UI.RadMenuItem @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadMenuItem();
             @__ctrl1.ApplyStyleSheetSkin(this);
@@ -1247,8 +1194,7 @@ namespace ASP {
                         90805,
                         1092,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1261,7 +1207,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadMenu __BuildControl__control321() {
-            global::Telerik.Web.UI.RadMenu @__ctrl;
             global::Telerik.Web.UI.RadMenu @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadMenu();
             @__ctrl1.TemplateControl = this;
@@ -1356,8 +1301,7 @@ namespace ASP {
                         90245,
                         1822,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1390,7 +1334,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control318() {
-            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.GridTemplateColumn();
             // This template is instantiated once per grid row. Each row therefore gets its own
@@ -1451,13 +1394,11 @@ namespace ASP {
             
             #line default
             #line hidden
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control330() {
-            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
             global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
             // One literal slot and one data-bound slot. Slot 0 is the one filled by
             // SetDataBoundString in the handler below, so the two counts must stay in step with
@@ -1473,8 +1414,7 @@ namespace ASP {
                         92689,
                         19,
                         false});
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         /// <summary>
@@ -1517,7 +1457,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadDock __BuildControlLinksDock() {
-            global::Telerik.Web.UI.RadDock @__ctrl;
             global::Telerik.Web.UI.RadDock @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadDock();
             this.LinksDock = @__ctrl1;
@@ -1536,8 +1475,7 @@ namespace ASP {
                     "Zone4"};
             @__ctrl1.CssClass = "rdDisabled";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "border: 0px;");
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1553,7 +1491,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlLinks_Div() {
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
             @__ctrl1 = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.Links_Div = @__ctrl1;
@@ -1573,13 +1510,11 @@ namespace ASP {
             global::Telerik.Web.UI.RadAjaxPanel @__ctrl5;
             @__ctrl5 = this.__BuildControlLinksPanel();
             @__parser6.AddParsedSubObject(@__ctrl5);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadAjaxPanel __BuildControlLinksPanel() {
-            global::Telerik.Web.UI.RadAjaxPanel @__ctrl;
             global::Telerik.Web.UI.RadAjaxPanel @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadAjaxPanel();
             this.LinksPanel = @__ctrl1;
@@ -1592,13 +1527,11 @@ namespace ASP {
             global::Telerik.Web.UI.RadGrid @__ctrl3;
             @__ctrl3 = this.__BuildControlRadGrid2();
             @__parser4.AddParsedSubObject(@__ctrl3);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadGrid __BuildControlRadGrid2() {
-            global::Telerik.Web.UI.RadGrid @__ctrl;
             global::Telerik.Web.UI.RadGrid @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.RadGrid();
             this.RadGrid2 = @__ctrl1;
@@ -1609,8 +1542,7 @@ namespace ASP {
             @__ctrl1.AutoGenerateColumns = false;
             @__ctrl1.EnableLinqExpressions = false;
             this.__BuildControl__control316(@__ctrl1.MasterTableView);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1637,7 +1569,6 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.GridTemplateColumn __BuildControl__control328() {
-            global::Telerik.Web.UI.GridTemplateColumn @__ctrl;
             global::Telerik.Web.UI.GridTemplateColumn @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.GridTemplateColumn();
             System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control329), null);
@@ -1651,13 +1582,11 @@ namespace ASP {
             @__ctrl1.ItemStyle.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl1.Visible = false;
             this.__BuildControl__control331(@__ctrl1.ItemStyle);
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.GridHyperLinkColumn __BuildControl__control332() {
-            global::Telerik.Web.UI.GridHyperLinkColumn @__ctrl;
             global::Telerik.Web.UI.GridHyperLinkColumn @__ctrl1;
             @__ctrl1 = new global::Telerik.Web.UI.GridHyperLinkColumn();
             @__ctrl1.DataTextField = "LinkName";
@@ -1667,8 +1596,7 @@ namespace ASP {
             @__ctrl1.UniqueName = "LinkName";
             @__ctrl1.SortExpression = "LinkName";
             @__ctrl1.HeaderText = "Link";
-            @__ctrl = @__ctrl1;
-            return @__ctrl;
+            return @__ctrl1;
         }
     }
 }
