@@ -941,13 +941,7 @@ namespace __ASP {
             #line 1 "passwords/shared_folder.aspx"
             // A new page object is created on every call, so no page state is shared between
             // requests.
-            object @__obj = new global::ASP.passwords_shared_folder_aspx();
-            
-            #line default
-            #line hidden
-            
-            #line 1 "passwords/shared_folder.aspx"
-            return @__obj;
+            return new global::ASP.passwords_shared_folder_aspx();
             
             #line default
             #line hidden
