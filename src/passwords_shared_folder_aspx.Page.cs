@@ -541,7 +541,6 @@ namespace ASP {
             global::System.Web.UI.HtmlControls.HtmlAnchor __parsedCtrl23;
             global::System.Web.UI.LiteralControl __parsedCtrl24;
             global::System.Web.UI.LiteralControl __parsedCtrl25;
-            global::System.Web.UI.LiteralControl __parsedCtrl26;
             Telerik.Web.UI.RadFilter __parsedCtrl27;
             global::System.Web.UI.LiteralControl __parsedCtrl28;
             Telerik.Web.UI.RadAjaxManager __parsedCtrl29;
